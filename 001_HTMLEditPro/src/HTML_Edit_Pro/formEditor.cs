@@ -6,6 +6,7 @@ using System.Drawing;
 using System.IO;
 using System.Net;
 using System.Windows.Forms;
+using Client.UI.Forms;
 using FarsiLibrary.Win;
 using FastColoredTextBoxNS;
 using HTML_Edit_Pro.html_forms;
@@ -15,6 +16,8 @@ using PluginSystem;
 using PluginSystem.PluginEventArgs;
 using static PluginSystem.Interaction;
 using TabControl = System.Windows.Forms.TabControl;
+// The text box's Language; Interaction.Language converts to it by number.
+using Language = FastColoredTextBoxNS.Language;
 
 namespace HTML_Edit_Pro
 {
@@ -706,6 +709,7 @@ namespace HTML_Edit_Pro
         {
             // Set the PadControl
             var pad = new EditTab(this, editorTabStrip) {Text = Title, Title = Title};
+            pad.GetEditor.Language = lang;
 
             pad.GetEditor.Text = defaultText;
 
@@ -1022,7 +1026,7 @@ namespace HTML_Edit_Pro
             {
                 // Set the PadControl
                 var pad = new EditTab(this, editorTabStrip);
-                pad.GetEditor.Language = e.Lang;
+                pad.GetEditor.Language = (Language)e.Lang;
                 pad.Title = e.TabTitle;
                 pad.CurrentFile = e.File;
 
@@ -1082,12 +1086,12 @@ namespace HTML_Edit_Pro
             }
             else
             {
-                // Non-PHP snippets use the snippet text itself as their menu label, not
-                // snippetName. An unknown category builds the item but attaches it to no menu.
-                var item = new SnippetItem(e.snippet, e.snippet.Replace(e.snippetPlaceholder, "$sel"), this);
+                // Non-PHP snippets are labelled by snippetName, like the PHP ones. An unknown
+                // category builds the item but attaches it to no menu.
+                var item = new SnippetItem(e.snippetName, e.snippet.Replace(e.snippetPlaceholder, "$sel"), this);
                 if (e.category == SnippetCategory.CSS)
                     snippetCSS.MenuItems.Add(item);
-                else if (e.category == SnippetCategory.Html)
+                else if (e.category == SnippetCategory.HTML)
                     snippetHTML.MenuItems.Add(item);
                 else if (e.category == SnippetCategory.JS)
                     snippetJS.MenuItems.Add(item);
@@ -1125,13 +1129,13 @@ namespace HTML_Edit_Pro
                 // The args are rebuilt for each plugin from the tab's current state. A plugin may
                 // rewrite the title, file, code or language, and the next plugin sees those
                 // changes. The last plugin's values win.
-                TabOpenedEventArgs tabopened = new TabOpenedEventArgs(editorTabStrip.Items.IndexOf(tab), tab.Title, tab.CurrentFile, tab.GetEditor.Language, tab.GetEditor.Text);
+                TabOpenedEventArgs tabopened = new TabOpenedEventArgs(editorTabStrip.Items.IndexOf(tab), tab.Title, tab.CurrentFile, (Interaction.Language)tab.GetEditor.Language, tab.GetEditor.Text);
                 plugin.OnEventCalled(Event.tabopened, tabopened);
                 plugin.OnTabOpened(this, tabopened);
                 tab.Title = tabopened.Title;
                 tab.CurrentFile = tabopened.File;
                 tab.GetEditor.Text = tabopened.Code;
-                tab.GetEditor.Language = tabopened.Language;
+                tab.GetEditor.Language = (Language)tabopened.Language;
             }
         }
 

@@ -1,0 +1,28 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+
+namespace HTML_Edit_Pro
+{
+    /// <summary>
+    /// The system's default browser: links and files are handed to the program the system opens them with.
+    /// </summary>
+    public class Browser : IBrowser
+    {
+        public void OpenLink(string url, bool isFile)
+        {
+            Process.Start(isFile ? new Uri(Path.GetFullPath(url)).AbsoluteUri : url);
+        }
+
+        // The system always has a default program for web pages.
+        public bool IsInstalled()
+        {
+            return true;
+        }
+
+        public void OpenDebug(string file)
+        {
+            OpenLink(file, true);
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace HTML_Edit_Pro
+{
+    /// <summary>
+    /// The main menu: each button opens the editor through one of its public entry points.
+    /// </summary>
+    internal class formMainMenu : Form
+    {
+        public formMainMenu()
+        {
+            Text = "HTML Edit Pro";
+            Font = new Font("Segoe UI", 9F);
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            MaximizeBox = false;
+            StartPosition = FormStartPosition.CenterScreen;
+            ClientSize = new Size(260, 170);
+            var buttons = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown, Padding = new Padding(20, 12, 20, 12) };
+            buttons.Controls.Add(EntryButton("buttonEditor", "Open the Editor", editor =>
+            {
+                editor.ShowDialog();
+                return true;
+            }));
+            buttons.Controls.Add(EntryButton("buttonWizard", "New File using the Wizard", editor => editor.ShowWizardDialog()));
+            buttons.Controls.Add(EntryButton("buttonOpenFile", "Open File", editor =>
+            {
+                if (!editor.OpenFileMaster()) return false;
+                editor.ShowDialog();
+                return true;
+            }));
+            buttons.Controls.Add(EntryButton("buttonCodeWizard", "Editor with Code Wizard", editor =>
+            {
+                editor.ShowDialogAndWizard();
+                return true;
+            }));
+            Controls.Add(buttons);
+        }
+
+        private Button EntryButton(string name, string text, Func<formEditor, bool> entry)
+        {
+            var button = new Button { Name = name, Text = text, Width = 220, Height = 30 };
+            button.Click += (s, e) => Open(entry);
+            return button;
+        }
+
+        // Interaction's events are static, so one process opens one editor: the program ends once the
+        // editor has been shown and closed. An entry point cancelled before the editor showed (no
+        // wizard code, no file) brings the menu back.
+        private void Open(Func<formEditor, bool> entry)
+        {
+            Hide();
+            using (var editor = new formEditor())
+            {
+                if (entry(editor))
+                {
+                    Close();
+                    return;
+                }
+            }
+            Show();
+        }
+    }
+}
