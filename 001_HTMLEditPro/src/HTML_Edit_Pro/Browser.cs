@@ -11,7 +11,12 @@ namespace HTML_Edit_Pro
     {
         public void OpenLink(string url, bool isFile)
         {
-            Process.Start(isFile ? new Uri(Path.GetFullPath(url)).AbsoluteUri : url);
+            var target = isFile ? Path.GetFullPath(url) : url;
+            // Mono hands a shell-executed file to no program on Linux: ask xdg-open there.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start(new ProcessStartInfo("xdg-open", "\"" + target + "\"") { UseShellExecute = false });
+            else
+                Process.Start(target);
         }
 
         // The system always has a default program for web pages.

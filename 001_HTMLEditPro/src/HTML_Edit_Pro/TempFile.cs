@@ -11,7 +11,7 @@ namespace HTML_Edit_Pro
     {
         public TempFile(string extension)
         {
-            FileName = Path.Combine(Path.GetTempPath(), "HTML Edit Pro " + Guid.NewGuid().ToString() + "." + extension);
+            FileName = Path.Combine(Path.GetTempPath(), "htmleditpro-" + Guid.NewGuid().ToString() + "." + extension);
         }
 
         public string FileName { get; private set; }
