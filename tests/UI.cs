@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using HTML_Edit_Pro;
 using PluginSystem;
+using Xunit;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -68,6 +69,12 @@ namespace Tests
             timer.Start();
         }
 
+        public static void StopAnswers()
+        {
+            timers.ForEach(t => t.Stop());
+            timers.Clear();
+        }
+
         static readonly System.Collections.Generic.List<Timer> timers = new System.Collections.Generic.List<Timer>();
 
         // A message box's answer.
@@ -79,6 +86,7 @@ namespace Tests
         public static formEditor Editor()
         {
             ClearInteraction();
+            Assert.NotNull(TestEnvironment.ConfigHome);
             var editor = new formEditor();
             editor.Show();
             Application.DoEvents();
@@ -87,8 +95,7 @@ namespace Tests
 
         public static void Close(formEditor editor)
         {
-            timers.ForEach(t => t.Stop());
-            timers.Clear();
+            StopAnswers();
             editor.Close();
             editor.Dispose();
             Application.DoEvents();

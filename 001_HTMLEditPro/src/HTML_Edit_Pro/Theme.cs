@@ -34,7 +34,21 @@ namespace HTML_Edit_Pro
 
         public void ApplyTheme(Form form)
         {
+            KeepLeftOut(form);
             ApplyElement(form);
+        }
+
+        // Left-out controls keep the colours they show now instead of taking on their parents'.
+        private static void KeepLeftOut(Control ctrl)
+        {
+            foreach (Control child in ctrl.Controls)
+                if (child.Name.StartsWith("letoutTheme"))
+                {
+                    child.BackColor = child.BackColor;
+                    child.ForeColor = child.ForeColor;
+                }
+                else
+                    KeepLeftOut(child);
         }
 
         // A control whose name begins with "letoutTheme" keeps its own look, and so do its children.
