@@ -186,6 +186,22 @@ namespace Tests
         }
 
         [Fact]
+        public void SaveAsAsksForANewName()
+        {
+            editor.AddTabFile(Write("first.html", "a"));
+            Box.Text = "b";
+            var target = Path.Combine(temp, "second.html");
+            UI.Answer(f =>
+            {
+                UI.All<ComboBox>(f).First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = target;
+                UI.All<Button>(f).First(b => b.Text == "Save").PerformClick();
+            });
+            UI.Click(editor, "itemSaveFileAs");
+            Assert.Equal("b", File.ReadAllText(target));
+            Assert.Equal("HTML Edit Pro - Editor [second.html]", editor.Text);
+        }
+
+        [Fact]
         public void ClosingAnUnsavedTabAsksFirst()
         {
             NewFile("draft");
@@ -354,10 +370,10 @@ namespace Tests
             try
             {
                 Environment.CurrentDirectory = temp;
-                UI.Click(editor, "categoryTools");
+                UI.Call(UI.Get<MenuItem>(editor, "categoryTools"), "OnPopup", EventArgs.Empty);
                 Assert.False(UI.Get<MenuItem>(editor, "itemTagCreator").Visible);
                 File.Copy(typeof(tagcreate.Program).Assembly.Location, Path.Combine(temp, "tagcreate.exe"));
-                UI.Click(editor, "categoryTools");
+                UI.Call(UI.Get<MenuItem>(editor, "categoryTools"), "OnPopup", EventArgs.Empty);
                 Assert.True(UI.Get<MenuItem>(editor, "itemTagCreator").Visible);
             }
             finally { Environment.CurrentDirectory = cwd; }

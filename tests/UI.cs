@@ -50,6 +50,15 @@ namespace Tests
             return (T)owner.Controls.Find(name, true).First();
         }
 
+        public static System.Collections.Generic.IEnumerable<T> All<T>(Control owner) where T : Control
+        {
+            foreach (Control c in owner.Controls)
+            {
+                if (c is T t) yield return t;
+                foreach (var inner in All<T>(c)) yield return inner;
+            }
+        }
+
         // Answers the next modal forms, one step each, in order; a step may leave a form for the next.
         public static void Answer(params Action<Form>[] steps)
         {

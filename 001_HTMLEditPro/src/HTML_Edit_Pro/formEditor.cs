@@ -437,7 +437,7 @@ namespace HTML_Edit_Pro
                     @as = true;
                 }
                     if (@as)
-                        SaveFile("", GetFilter(editorTabStrip.SelectedItem.Title), editorTabStrip.SelectedItem.Title,
+                        SaveFileAs("", GetFilter(editorTabStrip.SelectedItem.Title), editorTabStrip.SelectedItem.Title,
                             (EditTab) editorTabStrip.SelectedItem);
             }
             catch
@@ -2485,6 +2485,7 @@ namespace HTML_Edit_Pro
             this.itemTagCreator});
             this.categoryTools.Text = "&Tools";
             this.categoryTools.Click += new System.EventHandler(this.categoryTools_Click);
+            this.categoryTools.Popup += new System.EventHandler(this.categoryTools_Click);
             // 
             // itemPreview
             // 
@@ -2603,6 +2604,7 @@ namespace HTML_Edit_Pro
             this.itemUpdates});
             this.categoryHelp.Text = "&?";
             this.categoryHelp.Click += new System.EventHandler(this.categoryHelp_Click);
+            this.categoryHelp.Popup += new System.EventHandler(this.categoryHelp_Click);
             this.categoryHelp.Popup += new System.EventHandler(this.categoryHelp_Popup);
             // 
             // itemSendFeedback
