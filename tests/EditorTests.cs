@@ -286,6 +286,20 @@ namespace Tests
         }
 
         [Fact]
+        public void ImageDialogInsertsTheImage()
+        {
+            var picture = Write("logo.png", "");
+            NewFile("");
+            UI.Answer(f =>
+            {
+                UI.All<ComboBox>(f).First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = picture;
+                UI.All<Button>(f).First(b => b.Text == "Open").PerformClick();
+            });
+            UI.Click(editor, "htmlTag_IMG");
+            Assert.Equal("<img src=\"" + picture + "\" title=\"logo\" />", Box.Text);
+        }
+
+        [Fact]
         public void HyperlinkDialogInsertsTheLink()
         {
             NewFile("home");
