@@ -73,7 +73,12 @@ namespace Tests
                 done.Add(top);
                 var step = steps[next++];
                 if (next == steps.Length) timer.Stop();
-                top.BeginInvoke(new Action(() => step(top)));
+                top.BeginInvoke(new Action(() =>
+                {
+                    // A step that fails closes its form, so the test fails instead of waiting.
+                    try { step(top); }
+                    catch { top.Close(); }
+                }));
             };
             timer.Start();
         }
@@ -85,6 +90,12 @@ namespace Tests
         }
 
         static readonly System.Collections.Generic.List<Timer> timers = new System.Collections.Generic.List<Timer>();
+
+        // A message box's text.
+        public static string Message(Form box)
+        {
+            return Get<string>(box, "msgbox_text");
+        }
 
         // A message box's answer.
         public static Action<Form> Reply(DialogResult result)

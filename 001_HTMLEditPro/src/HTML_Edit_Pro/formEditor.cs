@@ -565,6 +565,13 @@ namespace HTML_Edit_Pro
                     updatePlugin = plugin;
                     updateVisible = true;
                 }
+                //Load the DefaultSnippetsPlugin with its menu item, only if it isn't disabled
+                if (!disabled.Contains("defaultsnippetsplugin"))
+                {
+                    var plugin = new DefaultSnippetsPlugin();
+                    categoryPlugins.MenuItems.Add(new PluginMenuItem(plugin, menuIcon));
+                    plugins.Add(plugin);
+                }
                 // Each plugin has its own try, so one that fails to build a menu item is skipped.
                 // A skipped plugin is not added to the plugins list and receives no events.
                 foreach (var plugin in PluginManager.LoadPlugins(disabled, new[] {pathPlugins, pathAppData}))
@@ -592,6 +599,13 @@ namespace HTML_Edit_Pro
                 else
                     itemNoPlugins.Visible = true;
             }
+        }
+
+        // Enables the plug-ins loaded from the given index on, once Interaction's handlers are wired
+        private void EnablePlugins(int from)
+        {
+            for (var i = from; i < plugins.Count; i++)
+                plugins[i].OnCallPlugin(CallReason.enable, DateTime.Now);
         }
 
         // Inserts Code into FTB
@@ -1190,6 +1204,7 @@ namespace HTML_Edit_Pro
             Interaction.PHPMenuItemAddEvent += interaction_AddPHPMenuItem;
             Interaction.AddExplorerTabEvent += interaction_AddExplorerTabEvent;
             Interaction.OpenFileAsTabEvent += interaction_OpenFileAsTab;
+            EnablePlugins(0);
 
             ResetStatus();
             // This expands the "HTML Elements" root so its groups are visible at start.
@@ -1711,7 +1726,9 @@ namespace HTML_Edit_Pro
         private void menuItem19_Click(object sender, EventArgs e)
         {
             categoryPlugins.Visible = true;
+            var loaded = plugins.Count;
             LoadPlugins();
+            EnablePlugins(loaded);
         }
 
         private void itemPluginStore_Click(object sender, EventArgs e)
