@@ -601,11 +601,19 @@ namespace HTML_Edit_Pro
             }
         }
 
-        // Enables the plug-ins loaded from the given index on, once Interaction's handlers are wired
+        // Enables the plug-ins loaded from the given index on, once Interaction's handlers are wired.
+        // Like loading, each plugin has its own try, so one that fails does not stop the editor.
         private void EnablePlugins(int from)
         {
             for (var i = from; i < plugins.Count; i++)
-                plugins[i].OnCallPlugin(CallReason.enable, DateTime.Now);
+                try
+                {
+                    plugins[i].OnCallPlugin(CallReason.enable, DateTime.Now);
+                }
+                catch
+                {
+                    //Ignored
+                }
         }
 
         // Inserts Code into FTB

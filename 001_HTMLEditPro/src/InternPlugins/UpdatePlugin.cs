@@ -60,7 +60,7 @@ namespace InternPlugins
                     {
                         if (MessageBox.Show("New Update avaible. Do you want to download it?", "HTML Edit Pro", MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.Yes)
                         {
-                            System.Diagnostics.Process.Start("https://www.forum.example/thread/htmleditpro/");
+                            new HTML_Edit_Pro.Browser().OpenLink("https://www.forum.example/thread/htmleditpro/", false);
                         }
                     }
                 }
@@ -133,7 +133,7 @@ namespace InternPlugins
             {
                 Interaction.ModifyStatus("New Update avaible.", this);
                 MessageBox.Show("A new Update is avaible. Version " + NewVersion.ToString(), "HTML Edit Pro 2.2.90.8 Update-Service Plugin", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                System.Diagnostics.Process.Start("https://www.forum.example/thread/htmleditpro/");
+                new HTML_Edit_Pro.Browser().OpenLink("https://www.forum.example/thread/htmleditpro/", false);
                 Interaction.ModifyStatus("Finish", this);
             }
             else
