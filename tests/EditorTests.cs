@@ -375,6 +375,7 @@ namespace Tests
             Assert.Same(Box, UI.Get<FastColoredTextBox>(editor.livePreview, "followed"));
             UI.Click(editor, "itemLivePreview");
             Assert.False(editor.livePreview.Visible);
+            Assert.Null(UI.Get<FastColoredTextBox>(editor.livePreview, "followed"));
         }
 
         [Fact]

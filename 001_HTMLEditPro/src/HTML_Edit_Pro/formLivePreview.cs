@@ -33,9 +33,15 @@ namespace HTML_Edit_Pro
 
         public void CloseForm()
         {
+            Close();
+        }
+
+        // Closed by CloseForm or by its window's close button, it stops following.
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
             if (followed != null) followed.TextChanged -= Followed_TextChanged;
             followed = null;
-            Close();
+            base.OnFormClosed(e);
         }
 
         private void Followed_TextChanged(object sender, EventArgs e)
