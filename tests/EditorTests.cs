@@ -36,12 +36,6 @@ namespace Tests
             return path;
         }
 
-        void CloseSelectedTab()
-        {
-            UI.Call(Strip, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, Strip.Width - 5, 5, 0));
-            Application.DoEvents();
-        }
-
         // Next up to the finish page of the code wizard, then Finish; "Are you sure" Yes, no favicon OK.
         static Action<Form> FinishWizard(string title, string body)
         {
@@ -191,11 +185,7 @@ namespace Tests
             editor.AddTabFile(Write("first.html", "a"));
             Box.Text = "b";
             var target = Path.Combine(temp, "second.html");
-            UI.Answer(f =>
-            {
-                UI.All<ComboBox>(f).First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = target;
-                UI.All<Button>(f).First(b => b.Text == "Save").PerformClick();
-            });
+            UI.Answer(UI.PickFile(target, "Save"));
             UI.Click(editor, "itemSaveFileAs");
             Assert.Equal("b", File.ReadAllText(target));
             Assert.Equal("HTML Edit Pro - Editor [second.html]", editor.Text);
@@ -206,10 +196,10 @@ namespace Tests
         {
             NewFile("draft");
             UI.Answer(UI.Reply(DialogResult.Cancel));
-            CloseSelectedTab();
+            UI.CloseSelectedTab(editor);
             Assert.Single(Strip.Items);
             UI.Answer(UI.Reply(DialogResult.No));
-            CloseSelectedTab();
+            UI.CloseSelectedTab(editor);
             Assert.Empty(Strip.Items);
             Assert.Equal("HTML Edit Pro - Editor", editor.Text);
         }
@@ -219,7 +209,7 @@ namespace Tests
         {
             var file = Write("x.html", "x");
             editor.AddTabFile(file);
-            CloseSelectedTab();
+            UI.CloseSelectedTab(editor);
             Assert.Empty(Strip.Items);
             editor.AddTabFile(file);
             Assert.Single(Strip.Items);
@@ -290,11 +280,7 @@ namespace Tests
         {
             var picture = Write("logo.png", "");
             NewFile("");
-            UI.Answer(f =>
-            {
-                UI.All<ComboBox>(f).First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = picture;
-                UI.All<Button>(f).First(b => b.Text == "Open").PerformClick();
-            });
+            UI.Answer(UI.PickFile(picture, "Open"));
             UI.Click(editor, "htmlTag_IMG");
             Assert.Equal("<img src=\"" + picture + "\" title=\"logo\" />", Box.Text);
         }

@@ -228,7 +228,7 @@ namespace Tests
             var file = Path.Combine(temp, "a.html");
             File.WriteAllText(file, "");
             editor.AddTabFile(file);
-            UI.Call(UI.Get<FarsiLibrary.Win.FATabStrip>(editor, "editorTabStrip"), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, UI.Get<FarsiLibrary.Win.FATabStrip>(editor, "editorTabStrip").Width - 5, 5, 0));
+            UI.CloseSelectedTab(editor);
             plugin.CancelExit = true;
             UI.Click(editor, "itemExit");
             Assert.True(editor.Visible);
@@ -258,11 +258,7 @@ namespace Tests
         public void InstallPluginCopiesItAndAsksBeforeOverriding()
         {
             editor = UI.Editor();
-            Action<Form> pick(string file) => f =>
-            {
-                UI.All<ComboBox>(f).First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-                UI.All<Button>(f).First(b => b.Text == "Open").PerformClick();
-            };
+            Action<Form> pick(string file) => UI.PickFile(file, "Open");
             UI.Answer(pick(Example));
             UI.Click(editor, "itemInstallPlugin");
             Assert.True(File.Exists(Path.Combine(AppDataPlugins, "ExamplePlugin.hplug")));

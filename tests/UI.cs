@@ -59,6 +59,24 @@ namespace Tests
             }
         }
 
+        // A file dialog's answer: the file name typed, then its OK button ("Open" or "Save").
+        public static Action<Form> PickFile(string file, string button)
+        {
+            return f =>
+            {
+                All<ComboBox>(f).First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                All<Button>(f).First(b => b.Text == button).PerformClick();
+            };
+        }
+
+        // A click on the tab strip's close glyph.
+        public static void CloseSelectedTab(formEditor editor)
+        {
+            var strip = Get<FarsiLibrary.Win.FATabStrip>(editor, "editorTabStrip");
+            Call(strip, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, strip.Width - 5, 5, 0));
+            Application.DoEvents();
+        }
+
         // Answers the next modal forms, one step each, in order; a step may leave a form for the next.
         public static void Answer(params Action<Form>[] steps)
         {
