@@ -21,7 +21,7 @@ namespace HTML_Edit_Pro
             MaximizeBox = false;
             MinimizeBox = false;
             ShowInTaskbar = false;
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             AcceptButton = buttonOk;
             CancelButton = buttonCancel;
             Controls.Add(buttonOk);

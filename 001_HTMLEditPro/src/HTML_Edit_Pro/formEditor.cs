@@ -1188,6 +1188,9 @@ namespace HTML_Edit_Pro
             // The Explorer page at index 0 is removed at startup, so the Project page is then at
             // index 0.
             panelTabRight.TabPages.RemoveAt(0);
+            // Mono leaves the page that moved to index 0 hidden: select it anew.
+            panelTabRight.SelectedIndex = -1;
+            panelTabRight.SelectedIndex = 0;
 
             SetStatus("Loading Custom Tags");
             LoadCustomTags();
