@@ -124,6 +124,7 @@ namespace Tests
             var root = UI.Get<TreeView>(editor, "projectsView").Nodes[0];
             Assert.Equal(project, root.Text);
             Assert.Equal(6, root.Nodes.Count);
+            Assert.True(UI.Get<TabPage>(editor, "tabPageProjectFiles").Visible);
         }
 
         [Fact]
