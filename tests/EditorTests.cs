@@ -333,23 +333,48 @@ namespace Tests
             Assert.Matches("^[0-9a-f-]{36}a<br />\nb$", Box.Text);
         }
 
+        // Runs the job with a stand-in xdg-open on PATH that runs the shell line on its argument ($1).
+        void WithXdgOpen(string line, Action job)
+        {
+            File.WriteAllText(Path.Combine(temp, "xdg-open"), "#!/bin/sh\n" + line + "\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(temp, "xdg-open")).WaitForExit();
+            var path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", temp + ":" + path);
+            try { job(); }
+            finally { Environment.SetEnvironmentVariable("PATH", path); }
+        }
+
+        static string WaitFor(string file, int lines = 1)
+        {
+            for (var i = 0; i < 50 && (!File.Exists(file) || File.ReadAllLines(file).Length < lines); i++) System.Threading.Thread.Sleep(100);
+            return File.ReadAllText(file);
+        }
+
         [Fact]
         public void PreviewHandsTheTextToTheBrowser()
         {
             var seen = Path.Combine(temp, "seen");
-            File.WriteAllText(Path.Combine(temp, "xdg-open"), "#!/bin/sh\ncp \"$1\" \"" + seen + "\"\n");
-            System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(temp, "xdg-open")).WaitForExit();
-            var path = Environment.GetEnvironmentVariable("PATH");
-            Environment.SetEnvironmentVariable("PATH", temp + ":" + path);
-            try
+            WithXdgOpen("cp \"$1\" \"" + seen + "\"", () =>
             {
                 NewFile("<p>preview</p>");
                 UI.Click(editor, "itemPreview");
-                for (var i = 0; i < 50 && !File.Exists(seen); i++) System.Threading.Thread.Sleep(100);
-                Assert.Equal("<p>preview</p>", File.ReadAllText(seen));
+                Assert.Equal("<p>preview</p>", WaitFor(seen));
                 Assert.False(Box.ReadOnly);
-            }
-            finally { Environment.SetEnvironmentVariable("PATH", path); }
+            });
+        }
+
+        [Fact]
+        public void LinksGoToTheBrowser()
+        {
+            var seen = Path.Combine(temp, "seen");
+            WithXdgOpen("echo \"$1\" >> \"" + seen + "\"", () =>
+            {
+                UI.Click(editor, "itemSendFeedback");
+                WaitFor(seen);
+                UI.Answer(f => { UI.Call(UI.Get<Label>(f, "labelThanks1"), "OnClick", EventArgs.Empty); f.Close(); });
+                UI.Click(editor, "itemAbout");
+                Assert.Equal("http://webtools.example/redir.php?a=feedback\nhttp://forum.example/user/kevin-lang/\n", WaitFor(seen, 2));
+            });
         }
 
         [Fact]

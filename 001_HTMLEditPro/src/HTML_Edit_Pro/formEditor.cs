@@ -1580,7 +1580,7 @@ namespace HTML_Edit_Pro
         // Open feedback url
         private void menuItem31_Click(object sender, EventArgs e)
         {
-            Process.Start("http://webtools.example/redir.php?a=feedback");
+            new Browser().OpenLink("http://webtools.example/redir.php?a=feedback", false);
         }
 
         // Preview
@@ -1666,7 +1666,7 @@ namespace HTML_Edit_Pro
         // Shows the HTML Help
         private void menuItem33_Click(object sender, EventArgs e)
         {
-            Process.Start("http://www.vb-paradise.de/index.php/Thread/119300-HtmlEditPro/");
+            new Browser().OpenLink("http://www.vb-paradise.de/index.php/Thread/119300-HtmlEditPro/", false);
         }
 
         // Coming soon
@@ -1744,7 +1744,7 @@ namespace HTML_Edit_Pro
 
         private void itemPluginStore_Click(object sender, EventArgs e)
         {
-            Process.Start("https://webtools.example/");
+            new Browser().OpenLink("https://webtools.example/", false);
         }
 
         private void menuItem37_Click(object sender, EventArgs e)

@@ -20,15 +20,15 @@ namespace Client.UI.Forms {
 		/// labelThanks2, label6 to labelThanks1.
 		/// </summary>
 		private void label9_Click(object sender, System.EventArgs e) {
-			System.Diagnostics.Process.Start("http://forum.example/user/paul-roth/");
+			new HTML_Edit_Pro.Browser().OpenLink("http://forum.example/user/paul-roth/", false);
 		}
 
 		private void label7_Click(object sender, System.EventArgs e) {
-			System.Diagnostics.Process.Start("http://forum.example/user/tom-berger/");
+			new HTML_Edit_Pro.Browser().OpenLink("http://forum.example/user/tom-berger/", false);
 		}
 
 		private void label6_Click(object sender, System.EventArgs e) {
-			System.Diagnostics.Process.Start("http://forum.example/user/kevin-lang/");
+			new HTML_Edit_Pro.Browser().OpenLink("http://forum.example/user/kevin-lang/", false);
 		}
 
 		/// <summary>
@@ -36,15 +36,15 @@ namespace Client.UI.Forms {
 		/// labelCredits1 has no hand cursor.
 		/// </summary>
 		private void label4_Click(object sender, System.EventArgs e) {
-			System.Diagnostics.Process.Start("http://webstudio.example/");
+			new HTML_Edit_Pro.Browser().OpenLink("http://webstudio.example/", false);
 		}
 
 		private void label3_Click(object sender, System.EventArgs e) {
-			System.Diagnostics.Process.Start("http://developer.example/");
+			new HTML_Edit_Pro.Browser().OpenLink("http://developer.example/", false);
 		}
 
 		private void label2_Click(object sender, System.EventArgs e) {
-			System.Diagnostics.Process.Start("http://company.example/");
+			new HTML_Edit_Pro.Browser().OpenLink("http://company.example/", false);
 		}
 	}
 }
