@@ -37,7 +37,7 @@ namespace Tests
         }
 
         // Next up to the finish page of the code wizard, then Finish; "Are you sure" Yes, no favicon OK.
-        static Action<Form> FinishWizard(string title, string body)
+        internal static Action<Form> FinishWizard(string title, string body)
         {
             return f =>
             {
@@ -189,6 +189,7 @@ namespace Tests
             UI.Answer(UI.PickFile(target, "Save"));
             UI.Click(editor, "itemSaveFileAs");
             Assert.Equal("b", File.ReadAllText(target));
+            Assert.Equal("a", File.ReadAllText(Path.Combine(temp, "first.html")));
             Assert.Equal("HTML Edit Pro - Editor [second.html]", editor.Text);
         }
 
@@ -197,6 +198,9 @@ namespace Tests
         {
             NewFile("draft");
             UI.Answer(UI.Reply(DialogResult.Cancel));
+            UI.CloseSelectedTab(editor);
+            Assert.Single(Strip.Items);
+            UI.Answer(UI.Reply(DialogResult.Yes), f => f.Close());
             UI.CloseSelectedTab(editor);
             Assert.Single(Strip.Items);
             UI.Answer(UI.Reply(DialogResult.No));

@@ -28,6 +28,15 @@ namespace Tests
             UI.StopAnswers();
             Assert.IsType<formEditor>(shown);
             Assert.True(menu.IsDisposed);
+            // The Editor with Code Wizard opens on the wizard's code.
+            menu = new formMainMenu();
+            menu.Show();
+            string code = null;
+            UI.Answer(EditorTests.FinishWizard("Home", "<p>hi</p>"), UI.Reply(DialogResult.Yes), UI.Reply(DialogResult.OK),
+                f => { code = ((formEditor)f).CurrentFtb.Text; f.Close(); });
+            UI.Control<Button>(menu, "buttonCodeWizard").PerformClick();
+            UI.StopAnswers();
+            Assert.Contains("<p>hi</p>", code);
         }
 
         [Fact]

@@ -150,9 +150,8 @@ namespace HTML_Edit_Pro
         // Show show this program with Code-Generator-Wizard
         public void ShowDialogAndWizard()
         {
-            // The wizard's code is appended to the current tab before the editor opens as a modal
-            // dialog.
-            menuItem27_Click(this, EventArgs.Empty);
+            // The wizard's code goes to a new page before the editor opens as a modal dialog.
+            ShowWizard();
             ShowDialog();
         }
 
@@ -428,9 +427,12 @@ namespace HTML_Edit_Pro
                 var a = (EditTab) editorTabStrip.SelectedItem;
                 try
                 {
-                    File.WriteAllText(a.CurrentFile, a.GetEditor.Text);
-                    a.IsSaved = true;
-                    a.ChangeTitle();
+                    if (!@as)
+                    {
+                        File.WriteAllText(a.CurrentFile, a.GetEditor.Text);
+                        a.IsSaved = true;
+                        a.ChangeTitle();
+                    }
                 }
                 catch
                 {
@@ -1262,9 +1264,9 @@ namespace HTML_Edit_Pro
                         return;
                     }
                     // Yes saves only tabs that have no file path yet. Tabs that have a path close
-                    // without writing.
+                    // without writing. A cancelled save keeps the tab open.
                     if ((result == DialogResult.Yes) && (pad.CurrentFile == string.Empty))
-                        SaveFile(pad.Title, GetFilter(pad.Title), @"Save File", pad);
+                        e.Cancel = !SaveFile(pad.Title, GetFilter(pad.Title), @"Save File", pad);
                 }
                 if (!e.Cancel)
                 {
