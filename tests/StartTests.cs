@@ -1,6 +1,8 @@
+using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using HTML_Edit_Pro;
@@ -17,38 +19,73 @@ namespace Tests
             return Path.Combine(new[] { TestEnvironment.ConfigHome, "HTML Edit Pro" }.Concat(parts).ToArray());
         }
 
+        // Runs the program from its start (Program.Main) until it ends, with the step given the main
+        // menu once it shows; throws when the program still runs ten seconds later.
+        static void Start(Action<formMainMenu> step)
+        {
+            var watchdog = new Timer { Interval = 10000 };
+            watchdog.Tick += (s, e) => { watchdog.Stop(); throw new TimeoutException("The program still runs."); };
+            var starter = new Timer { Interval = 100 };
+            starter.Tick += (s, e) =>
+            {
+                starter.Stop();
+                watchdog.Start();
+                step(Application.OpenForms.OfType<formMainMenu>().Last());
+            };
+            starter.Start();
+            try { typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null); }
+            finally
+            {
+                watchdog.Stop();
+                UI.StopAnswers();
+            }
+        }
+
         [Fact]
         public void MainMenuOpensTheEditorAndEndsWithIt()
         {
-            var menu = new formMainMenu();
-            menu.Show();
             Form shown = null;
-            UI.Answer(f => { shown = f; f.Close(); });
-            UI.Control<Button>(menu, "buttonEditor").PerformClick();
-            UI.StopAnswers();
+            Start(menu =>
+            {
+                UI.Answer(f => { shown = f; f.Close(); });
+                UI.Control<Button>(menu, "buttonEditor").PerformClick();
+            });
             Assert.IsType<formEditor>(shown);
-            Assert.True(menu.IsDisposed);
             // The Editor with Code Wizard opens on the wizard's code.
-            menu = new formMainMenu();
-            menu.Show();
             string code = null;
-            UI.Answer(EditorTests.FinishWizard("Home", "<p>hi</p>"), UI.Reply(DialogResult.Yes), UI.Reply(DialogResult.OK),
-                f => { code = ((formEditor)f).CurrentFtb.Text; f.Close(); });
-            UI.Control<Button>(menu, "buttonCodeWizard").PerformClick();
-            UI.StopAnswers();
+            Start(menu =>
+            {
+                UI.Answer(EditorTests.FinishWizard("Home", "<p>hi</p>"), UI.Reply(DialogResult.Yes), UI.Reply(DialogResult.OK),
+                    f => { code = ((formEditor)f).CurrentFtb.Text; f.Close(); });
+                UI.Control<Button>(menu, "buttonCodeWizard").PerformClick();
+            });
             Assert.Contains("<p>hi</p>", code);
+        }
+
+        [Fact]
+        public void BackToMainMenuLeavesNoHiddenMenuRunning()
+        {
+            // Back to Main Menu is Application.Restart: it starts the new process, then exits this one
+            // while the editor is shown.
+            Start(menu =>
+            {
+                UI.Answer(f => Application.Exit());
+                UI.Control<Button>(menu, "buttonEditor").PerformClick();
+            });
         }
 
         [Fact]
         public void MainMenuComesBackWhenTheWizardIsCancelled()
         {
-            var menu = new formMainMenu();
-            menu.Show();
-            UI.Answer(f => UI.Control<Button>(f, "cancelButton").PerformClick(), UI.Reply(DialogResult.Yes));
-            UI.Control<Button>(menu, "buttonWizard").PerformClick();
-            UI.StopAnswers();
-            Assert.True(menu.Visible);
-            menu.Close();
+            var back = false;
+            Start(menu =>
+            {
+                UI.Answer(f => UI.Control<Button>(f, "cancelButton").PerformClick(), UI.Reply(DialogResult.Yes));
+                UI.Control<Button>(menu, "buttonWizard").PerformClick();
+                back = menu.Visible;
+                menu.Close();
+            });
+            Assert.True(back);
         }
 
         [Fact]

@@ -6,12 +6,15 @@ namespace HTML_Edit_Pro
     internal static class Program
     {
         // The process starts at the main menu; "Back to Main Menu" restarts the process to return here.
+        // The loop holds no main form: the menu ends it (formMainMenu), which still works after the
+        // restart has closed every form.
         [STAThread]
         private static void Main()
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new formMainMenu());
+            new formMainMenu().Show();
+            Application.Run();
         }
     }
 }

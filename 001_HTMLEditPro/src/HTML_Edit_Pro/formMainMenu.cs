@@ -38,6 +38,12 @@ namespace HTML_Edit_Pro
             Controls.Add(buttons);
         }
 
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            base.OnFormClosed(e);
+            Application.ExitThread();
+        }
+
         private Button EntryButton(string name, string text, Func<formEditor, bool> entry)
         {
             var button = new Button { Name = name, Text = text, Width = 220, Height = 30 };
@@ -46,20 +52,24 @@ namespace HTML_Edit_Pro
         }
 
         // Interaction's events are static, so one process opens one editor: the program ends once the
-        // editor has been shown and closed. An entry point cancelled before the editor showed (no
-        // wizard code, no file) brings the menu back.
+        // editor has been shown and is gone, closed or ended by an error. An entry point cancelled
+        // before the editor showed (no wizard code, no file) brings the menu back. The thread's loop is
+        // ended rather than this form closed: after an error that left the editor's ShowDialog, Mono no
+        // longer closes a hidden form.
         private void Open(Func<formEditor, bool> entry)
         {
             Hide();
-            using (var editor = new formEditor())
+            var shown = true;
+            try
             {
-                if (entry(editor))
-                {
-                    Close();
-                    return;
-                }
+                using (var editor = new formEditor())
+                    shown = entry(editor);
             }
-            Show();
+            finally
+            {
+                if (shown) Application.ExitThread();
+                else Show();
+            }
         }
     }
 }
