@@ -281,6 +281,18 @@ namespace Tests
         }
 
         [Fact]
+        public void TagToolbarButtonsTakeMouseClicksAtTheirPlace()
+        {
+            NewFile("x");
+            // UL stands right after the eighth separator, to the right of the standard toolbar's end.
+            var strip = UI.Get<ToolStrip>(editor, "toolStripHtmlTags");
+            var at = new MouseEventArgs(MouseButtons.Left, 1, UI.Get<ToolStripItem>(editor, "htmlSeperator8").Bounds.Right + 5, strip.Height / 2, 0);
+            foreach (var step in new[] { "OnMouseMove", "OnMouseDown", "OnMouseUp" })
+                UI.Call(strip, step, at);
+            Assert.Equal("<ul>x</ul>", Box.Text);
+        }
+
+        [Fact]
         public void ImageDialogInsertsTheImage()
         {
             var picture = Write("logo.png", "");

@@ -1218,6 +1218,10 @@ namespace HTML_Edit_Pro
             Interaction.AddExplorerTabEvent += interaction_AddExplorerTabEvent;
             Interaction.OpenFileAsTabEvent += interaction_OpenFileAsTab;
             EnablePlugins(0);
+            // Buttons that overflowed while Mono built the toolbars keep the overflow drop-down's
+            // bounds once they are back on the strip, so clicks at their place miss them: lay out anew.
+            toolStripStandard.PerformLayout();
+            toolStripHtmlTags.PerformLayout();
 
             ResetStatus();
             // This expands the "HTML Elements" root so its groups are visible at start.
