@@ -210,6 +210,16 @@ namespace Tests
         }
 
         [Fact]
+        public void ManyTabsKeepEveryHeaderClickable()
+        {
+            for (var i = 0; i < 10; i++) UI.Click(editor, "itemNewEmptyFile");
+            Strip.SelectedItem = Strip.Items[0];
+            // The last header stands just left of the close glyph.
+            UI.Call(Strip, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, Strip.Width - 25, 5, 0));
+            Assert.Same(Strip.Items[9], Strip.SelectedItem);
+        }
+
+        [Fact]
         public void ClosingAnOpenedFileLetsItOpenAgain()
         {
             var file = Write("x.html", "x");

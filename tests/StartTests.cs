@@ -121,6 +121,33 @@ namespace Tests
         }
 
         [Fact]
+        public void SettingsSaveOnlyColours()
+        {
+            var editor = UI.Editor();
+            try
+            {
+                string[] colours = null;
+                UI.Answer(f =>
+                {
+                    var back = UI.Control<ComboBox>(f, "comboBack");
+                    colours = back.Items.Cast<string>().ToArray();
+                    back.Text = "LightYellowDarkBlue";
+                    UI.Control<Button>(f, "buttonOk").PerformClick();
+                });
+                UI.Click(editor, "itemSettings");
+                Assert.DoesNotContain("LightYellowDarkBlue", File.ReadAllText(AppData("theme.xml")));
+                // No form takes a transparent back colour.
+                Assert.DoesNotContain("Transparent", colours);
+            }
+            finally
+            {
+                UI.Close(editor);
+                File.Delete(AppData("settings.xml"));
+                File.Delete(AppData("theme.xml"));
+            }
+        }
+
+        [Fact]
         public void CustomTagFilesBecomeToolbarButtons()
         {
             var file = AppData("CustomTags", "kbd_start.htag");

@@ -1,11 +1,12 @@
 // Stand-in for TabStrip.dll (namespace FarsiLibrary.Win), which no registry serves. Written for this
 // project from its callers: a strip of tab headers showing each item's Title above the selected
-// item's page; a click on a header selects it, and the close glyph at the right closes the selected
+// item's page (the headers shrink to fit left of the close glyph); a click on a header selects it, and the close glyph at the right closes the selected
 // item, raising TabStripItemClosing (Cancel keeps it) and then TabStripItemClosed.
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace FarsiLibrary.Win
@@ -130,15 +131,15 @@ namespace FarsiLibrary.Win
 
         private Rectangle Glyph { get { return new Rectangle(Width - GlyphWidth, 0, GlyphWidth, HeaderHeight); } }
 
+        // Each header takes its title's width; when they don't all fit left of the glyph, they
+        // shrink to share that room.
         private Rectangle HeaderOf(int index)
         {
-            var x = 0;
-            for (var i = 0; ; i++)
-            {
-                var width = TextRenderer.MeasureText(Items[i].Title, Font).Width + 16;
-                if (i == index) return new Rectangle(x, 0, width, HeaderHeight);
-                x += width;
-            }
+            var widths = Items.Select(i => TextRenderer.MeasureText(i.Title, Font).Width + 16).ToList();
+            var total = widths.Sum();
+            var room = Math.Min(total, Width - GlyphWidth);
+            var x = widths.Take(index).Sum();
+            return Rectangle.FromLTRB(x * room / total, 0, (x + widths[index]) * room / total, HeaderHeight);
         }
 
         protected override void OnMouseDown(MouseEventArgs e)
@@ -166,7 +167,7 @@ namespace FarsiLibrary.Win
                 g.FillRectangle(Items[i] == selected ? Brushes.White : SystemBrushes.ControlLight, r);
                 g.DrawRectangle(SystemPens.ControlDark, r.X, r.Y, r.Width - 1, r.Height - 1);
                 TextRenderer.DrawText(g, Items[i].Title, Font, r, ForeColor,
-                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
             }
             if (selected != null)
                 TextRenderer.DrawText(g, "\u00d7", Font, Glyph, ForeColor,

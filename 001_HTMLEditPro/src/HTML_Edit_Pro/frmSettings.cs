@@ -28,13 +28,15 @@ namespace HTML_Edit_Pro
             };
         }
 
-        // Empty keeps the designer's colour.
+        // Only the list's colours can be picked; empty keeps the designer's colour. Transparent is left
+        // out: no form takes it as its back colour.
         private static ComboBox ColorBox(string name, string value)
         {
-            var box = new ComboBox { Name = name, Text = value };
+            var box = new ComboBox { Name = name, DropDownStyle = ComboBoxStyle.DropDownList };
             box.Items.Add("");
             box.Items.AddRange(Enum.GetValues(typeof(KnownColor)).Cast<KnownColor>()
-                .Select(Color.FromKnownColor).Where(c => !c.IsSystemColor).Select(c => (object)c.Name).ToArray());
+                .Select(Color.FromKnownColor).Where(c => !c.IsSystemColor && c.A == 255).Select(c => (object)c.Name).ToArray());
+            box.SelectedIndex = Math.Max(0, box.Items.IndexOf(value));
             return box;
         }
     }
