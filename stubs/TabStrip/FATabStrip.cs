@@ -1,7 +1,7 @@
 // Stand-in for TabStrip.dll (namespace FarsiLibrary.Win), which no registry serves. Written for this
 // project from its callers: a strip of tab headers showing each item's Title above the selected
-// item's page (the headers shrink to fit left of the close glyph); a click on a header selects it, and the close glyph at the right closes the selected
-// item, raising TabStripItemClosing (Cancel keeps it) and then TabStripItemClosed.
+// item's page (the headers shrink to fit left of the close glyph); a click on a header selects it,
+// and the close glyph at the right closes the selected item, raising TabStripItemClosing (Cancel keeps it) and then TabStripItemClosed.
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -131,15 +131,17 @@ namespace FarsiLibrary.Win
 
         private Rectangle Glyph { get { return new Rectangle(Width - GlyphWidth, 0, GlyphWidth, HeaderHeight); } }
 
-        // Each header takes its title's width; when they don't all fit left of the glyph, they
-        // shrink to share that room.
-        private Rectangle HeaderOf(int index)
+        // The headers, one an item: each takes its title's width; when they don't all fit left of
+        // the glyph, they shrink to share that room.
+        private Rectangle[] Headers()
         {
-            var widths = Items.Select(i => TextRenderer.MeasureText(i.Title, Font).Width + 16).ToList();
+            var widths = Items.Select(i => TextRenderer.MeasureText(i.Title, Font).Width + 16).ToArray();
             var total = widths.Sum();
             var room = Math.Min(total, Width - GlyphWidth);
-            var x = widths.Take(index).Sum();
-            return Rectangle.FromLTRB(x * room / total, 0, (x + widths[index]) * room / total, HeaderHeight);
+            var headers = new Rectangle[widths.Length];
+            for (int i = 0, x = 0; i < widths.Length; x += widths[i++])
+                headers[i] = Rectangle.FromLTRB(x * room / total, 0, (x + widths[i]) * room / total, HeaderHeight);
+            return headers;
         }
 
         protected override void OnMouseDown(MouseEventArgs e)
@@ -151,8 +153,9 @@ namespace FarsiLibrary.Win
                 if (selected != null) Close(selected);
                 return;
             }
+            var headers = Headers();
             for (var i = 0; i < Items.Count; i++)
-                if (HeaderOf(i).Contains(e.Location))
+                if (headers[i].Contains(e.Location))
                     SelectedItem = Items[i];
         }
 
@@ -161,9 +164,10 @@ namespace FarsiLibrary.Win
             base.OnPaint(e);
             var g = e.Graphics;
             g.FillRectangle(SystemBrushes.Control, 0, 0, Width, HeaderHeight);
+            var headers = Headers();
             for (var i = 0; i < Items.Count; i++)
             {
-                var r = HeaderOf(i);
+                var r = headers[i];
                 g.FillRectangle(Items[i] == selected ? Brushes.White : SystemBrushes.ControlLight, r);
                 g.DrawRectangle(SystemPens.ControlDark, r.X, r.Y, r.Width - 1, r.Height - 1);
                 TextRenderer.DrawText(g, Items[i].Title, Font, r, ForeColor,
