@@ -91,6 +91,32 @@ namespace Tests
             File.Copy(Example, Path.Combine(second, "c.dll"));
             var loaded = PluginManager.LoadPlugins(new List<string>(), first, second);
             Assert.Equal(new[] { "b.hplug", "a.dll", "c.dll" }, loaded.Select(p => Path.GetFileName(LoadedFrom(p))));
+            // A folder that can't be made (it would stand under a file) leaves the other paths loading.
+            var blocked = Path.Combine(Example, "plugins");
+            Assert.Equal(3, PluginManager.LoadPlugins(new List<string>(), blocked, first, second).Length);
+        }
+
+        [Fact]
+        public void PluginOfAnotherInterfaceVersionIsRefused()
+        {
+            // The plug-in system built again as version 2.2, and the example plug-in built against it.
+            var system = Path.GetFullPath(Path.Combine(SourceFolder(), "../001_HTMLEditPro/src/PluginSystem"));
+            var version = Path.Combine(temp, "Version.cs");
+            File.WriteAllText(version, "[assembly: System.Reflection.AssemblyVersion(\"2.2.0.0\")]");
+            var old = Directory.CreateDirectory(Path.Combine(temp, "old")).FullName;
+            var sources = Directory.GetFiles(system, "*.cs", SearchOption.AllDirectories).Where(f => !f.Contains("/obj/")).Append(version);
+            Compile(Path.Combine(old, "PluginSystem.dll"), sources);
+            Compile(Path.Combine(temp, "Old.dll"), new[] { Path.Combine(SourceFolder(), "../examples/ExamplePlugin/ExamplePlugin.cs") }, Path.Combine(old, "PluginSystem.dll"));
+            Assert.Empty(PluginManager.LoadPlugins(new List<string>(), temp));
+            File.Copy(Example, Path.Combine(temp, "Current.dll"));
+            Assert.Single(PluginManager.LoadPlugins(new List<string>(), temp));
+        }
+
+        static void Compile(string output, IEnumerable<string> sources, params string[] references)
+        {
+            var options = new System.CodeDom.Compiler.CompilerParameters(new[] { "System.dll", "System.Drawing.dll", "System.Windows.Forms.dll", "System.Xml.dll" }.Concat(references).ToArray(), output);
+            var result = new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromFile(options, sources.ToArray());
+            Assert.DoesNotContain(result.Errors.Cast<System.CodeDom.Compiler.CompilerError>(), e => !e.IsWarning);
         }
 
         [Fact]
@@ -171,8 +197,9 @@ namespace Tests
             Assert.Equal("word", Interaction.GetSelectedText(plugin));
             Interaction.InsertPHPSnippet("echo $sel;", plugin);
             Assert.Equal("echo word;", box().Text);
-            Interaction.SetSelectedText(plugin);
-            Assert.Equal("echo word;", Interaction.GetCurrentTabCode(plugin));
+            box().SelectAll();
+            Interaction.SetSelectedText("<b>x</b>", plugin);
+            Assert.Equal("<b>x</b>", Interaction.GetCurrentTabCode(plugin));
             Interaction.SetCurrentTabCode("<p/>", plugin, "renamed.html");
             Assert.Equal("<p/>", box().Text);
             Assert.Equal("renamed.html", UI.Get<FarsiLibrary.Win.FATabStrip>(editor, "editorTabStrip").SelectedItem.Title);

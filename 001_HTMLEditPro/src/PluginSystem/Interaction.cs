@@ -371,10 +371,12 @@ namespace PluginSystem
         /// <summary>
         /// Sets the Current Selected Text
         /// </summary>
-        public static void SetSelectedText(IPlugin plugin)
+        /// <param name="selectedText">the text that replaces the selection</param>
+        /// <param name="plugin">the sender of this method</param>
+        public static void SetSelectedText(string selectedText, IPlugin plugin)
         {
-            // The args carry no text, so the handler decides what to put in the selection.
             ModifySelectedTextEventArgs args = new ModifySelectedTextEventArgs();
+            args.selectedText = selectedText;
             SetSelectedTextEvent(plugin, args);
         }
 

@@ -15,16 +15,21 @@ namespace PluginSystem
         /// Factory for plugin metadata; the constructor is private so every instance is built here.
         /// No argument is checked, so a null name, image or version is stored as given.
         /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static PluginInformations CreateInformations(string Name, Image Image, Version Version)
         {
-            return new PluginInformations(Name, Image, Version);
+            return new PluginInformations(Name, Image, Version, System.Reflection.Assembly.GetCallingAssembly());
         }
 
-        private PluginInformations(string name, Image image, Version version)
+        private PluginInformations(string name, Image image, Version version, System.Reflection.Assembly plugin)
         {
             Name = name;
             Image = image;
             Version = version;
+            string system = typeof(PluginInformations).Assembly.GetName().Name;
+            foreach (System.Reflection.AssemblyName reference in plugin.GetReferencedAssemblies())
+                if (reference.Name == system)
+                    IPluginVersion = new PluginVersion(reference.Version);
         }
 
         /// <summary>
@@ -32,13 +37,10 @@ namespace PluginSystem
         /// </summary>
         public PluginVersion IPluginVersion
         {
-            // Always reports the host's interface version, not a value chosen by the plugin, so a
-            // plugin cannot declare compatibility with a different interface than the one it was
-            // compiled against.
-            get
-            {
-                return PluginManager.Version;
-            }
+            // The version of this assembly that the plugin was compiled against, read from the
+            // plugin's reference to it, not a value chosen by the plugin.
+            get;
+            private set;
         }
 
         /// <summary>
@@ -130,9 +132,9 @@ namespace PluginSystem
             List<IPlugin> plugs = new List<IPlugin>();
             foreach (string path in paths)
             {
-                // The finally block runs the scan even when creating the folder throws, for
-                // example when access is denied; the scan then skips a folder that still does not
-                // exist.
+                // The finally block runs the scan even when creating the folder fails, for example
+                // when access is denied; the scan then skips a folder that still does not exist,
+                // and the next path is scanned.
                 try
                 {
                     if (!System.IO.Directory.Exists(path))
@@ -140,6 +142,7 @@ namespace PluginSystem
                         System.IO.Directory.CreateDirectory(path);
                     }
                 }
+                catch { }
                 finally
                 {
                     try
