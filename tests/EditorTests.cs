@@ -66,6 +66,10 @@ namespace Tests
             Assert.True(File.Exists(Path.Combine(temp, "newfile.html")));
             var root = UI.Get<TreeView>(editor, "projectsView").Nodes[0];
             Assert.Contains(root.Nodes.Cast<TreeNode>(), n => n.Text == "newfile.html");
+            // A file of that name is kept as it is.
+            File.WriteAllText(Path.Combine(temp, "newfile.html"), "kept");
+            UI.Click(editor, "itemNewEmptyFile");
+            Assert.Equal("kept", File.ReadAllText(Path.Combine(temp, "newfile.html")));
         }
 
         [Fact]
@@ -85,6 +89,12 @@ namespace Tests
             UI.Click(editor, "toolNew");
             Assert.Contains("<title>Home</title>", File.ReadAllText(Path.Combine(temp, "new.html")));
             Assert.Equal(Path.Combine(temp, "new.html"), editor.CurrentFile);
+            // With new.html there already, the code goes to an unsaved tab and the file is kept
+            // (an "already opened" warning would be answered too).
+            UI.Answer(FinishWizard("Other", ""), UI.Reply(DialogResult.Yes), UI.Reply(DialogResult.OK), UI.Reply(DialogResult.OK));
+            UI.Click(editor, "toolNew");
+            Assert.Contains("<title>Home</title>", File.ReadAllText(Path.Combine(temp, "new.html")));
+            Assert.Contains("<title>Other</title>", Box.Text);
         }
 
         [Fact]
@@ -207,6 +217,14 @@ namespace Tests
             UI.CloseSelectedTab(editor);
             Assert.Empty(Strip.Items);
             Assert.Equal("HTML Edit Pro - Editor", editor.Text);
+            // A tab that a plug-in opened with a path is saved on Yes too.
+            var target = Path.Combine(temp, "plugin.html");
+            PluginSystem.Interaction.AddTab("plugin.html", PluginSystem.Interaction.Language.html, new RecordingPlugin(), target);
+            Strip.SelectedItem = Strip.Items[0];
+            Box.Text = "from a plug-in";
+            UI.Answer(UI.Reply(DialogResult.Yes), UI.PickFile(target, "Save"));
+            UI.CloseSelectedTab(editor);
+            Assert.Equal("from a plug-in", File.ReadAllText(target));
         }
 
         [Fact]

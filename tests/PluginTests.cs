@@ -183,6 +183,11 @@ namespace Tests
             UI.Click(editor, "itemReloadPlugins");
             Assert.Contains("Example Plug-In", Labels(Menu("categoryPlugins")));
             Assert.Contains("Insert Timestamp", Labels(Menu("categoryTools")));
+            // Reloading again keeps each plug-in once, and enables none a second time.
+            UI.Click(editor, "itemReloadPlugins");
+            Assert.Equal(3, UI.Get<List<IPlugin>>(editor, "plugins").Count);
+            Assert.Single(Labels(Menu("categoryTools")), "Insert Timestamp");
+            Assert.Single(Labels(Menu("snippetHTML")), "Body-Area");
         }
 
         [Fact]

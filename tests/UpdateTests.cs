@@ -28,6 +28,13 @@ namespace Tests
                 UI.Click(editor, "itemUpdates");
                 Assert.Equal(new[] { "No connection to our Updateservers avaible.", "No connection to our Updateservers avaible." }, said);
                 Assert.Equal("Finish", UI.Get<ToolStripStatusLabel>(editor, "statusStatus").Text);
+                // An exit that a plug-in cancels disables the update plug-in: the check still runs.
+                UI.Get<List<PluginSystem.IPlugin>>(editor, "plugins").Add(new RecordingPlugin { CancelExit = true });
+                UI.Click(editor, "itemExit");
+                said.Clear();
+                UI.Answer(f => { said.Add(UI.Message(f)); f.DialogResult = DialogResult.Cancel; });
+                UI.Click(editor, "itemUpdates");
+                Assert.Equal(new[] { "No connection to our Updateservers avaible." }, said);
             }
             finally { UI.Close(editor); }
         }

@@ -164,18 +164,18 @@ namespace HTML_Edit_Pro
                 {
                     NewFile();
                     var code = wizard.GeneratedCode;
-                    if (!string.IsNullOrEmpty(CurrentProject))
+                    if (!string.IsNullOrEmpty(CurrentProject) && !File.Exists(Combine(CurrentProject, "new.html")))
                     {
-                        // The wizard output is always written to new.html in the project root,
-                        // replacing an existing new.html.
+                        // The wizard output is written to new.html in the project root when the
+                        // project has none yet.
                         File.WriteAllText(Combine(CurrentProject, "new.html"), code);
                         AddTabFile(Combine(CurrentProject, "new.html"));
                         RefreshDList();
                     }
                     else
                     {
-                        // Without a project, the code goes to an unsaved tab. With addToProject
-                        // true it still writes nothing, because CurrentProject is empty.
+                        // Without a project, or beside an existing new.html, the code goes to an
+                        // unsaved tab. AddTab leaves an existing file as it is.
                         AddTab(Language.HTML, addToProject: true, defaultText: code, Title: "new.html");
                     }
                 }
@@ -545,8 +545,9 @@ namespace HTML_Edit_Pro
                     "HTML Edit Pro", "Plugins");
 
 
-                // Clears all MenuItems
+                // Clears all MenuItems and the plugins they belong to
                 categoryPlugins.MenuItems.Clear();
+                plugins.Clear();
                 // The fixed entries are rebuilt first so that a reload starts from the same menu.
                 // The first separator is a clone because a MenuItem can belong to only one menu,
                 // and seperator7 itself is added again further down.
@@ -603,19 +604,21 @@ namespace HTML_Edit_Pro
             }
         }
 
-        // Enables the plug-ins loaded from the given index on, once Interaction's handlers are wired.
-        // Like loading, each plugin has its own try, so one that fails does not stop the editor.
-        private void EnablePlugins(int from)
+        // Enables the loaded plug-ins whose type is not among the given ones (those enabled before),
+        // once Interaction's handlers are wired. Like loading, each plugin has its own try, so one
+        // that fails does not stop the editor.
+        private void EnablePlugins(ICollection<Type> enabled)
         {
-            for (var i = from; i < plugins.Count; i++)
-                try
-                {
-                    plugins[i].OnCallPlugin(CallReason.enable, DateTime.Now);
-                }
-                catch
-                {
-                    //Ignored
-                }
+            foreach (var plugin in plugins)
+                if (!enabled.Contains(plugin.GetType()))
+                    try
+                    {
+                        plugin.OnCallPlugin(CallReason.enable, DateTime.Now);
+                    }
+                    catch
+                    {
+                        //Ignored
+                    }
         }
 
         // Inserts Code into FTB
@@ -748,8 +751,8 @@ namespace HTML_Edit_Pro
             //Adds a new Tab
             editorTabStrip.AddTab(pad);
             editorTabStrip.SelectedItem = pad;
-            // Adds to Project if a Project is opened
-            if (!string.IsNullOrEmpty(CurrentProject) & addToProject)
+            // Adds to Project if a Project is opened and holds no file of that name yet
+            if (!string.IsNullOrEmpty(CurrentProject) & addToProject && !File.Exists(Path.Combine(CurrentProject, pad.Title)))
             {
                 File.WriteAllText(Path.Combine(CurrentProject, pad.Title), "");
                 LoadProjectInListView();
@@ -1217,7 +1220,7 @@ namespace HTML_Edit_Pro
             Interaction.PHPMenuItemAddEvent += interaction_AddPHPMenuItem;
             Interaction.AddExplorerTabEvent += interaction_AddExplorerTabEvent;
             Interaction.OpenFileAsTabEvent += interaction_OpenFileAsTab;
-            EnablePlugins(0);
+            EnablePlugins(new Type[0]);
             // Buttons that overflowed while Mono built the toolbars keep the overflow drop-down's
             // bounds once they are back on the strip, so clicks at their place miss them: lay out anew.
             toolStripStandard.PerformLayout();
@@ -1267,9 +1270,9 @@ namespace HTML_Edit_Pro
                         e.Cancel = true;
                         return;
                     }
-                    // Yes saves only tabs that have no file path yet. Tabs that have a path close
-                    // without writing. A cancelled save keeps the tab open.
-                    if ((result == DialogResult.Yes) && (pad.CurrentFile == string.Empty))
+                    // Yes saves the tab, asking for a name when it has no usable path. A cancelled
+                    // save keeps the tab open.
+                    if (result == DialogResult.Yes)
                         e.Cancel = !SaveFile(pad.Title, GetFilter(pad.Title), @"Save File", pad);
                 }
                 if (!e.Cancel)
@@ -1743,7 +1746,7 @@ namespace HTML_Edit_Pro
         private void menuItem19_Click(object sender, EventArgs e)
         {
             categoryPlugins.Visible = true;
-            var loaded = plugins.Count;
+            var loaded = plugins.ConvertAll(plugin => plugin.GetType());
             LoadPlugins();
             EnablePlugins(loaded);
         }

@@ -41,8 +41,7 @@ namespace InternPlugins
         {
             if (callType == CallReason.disable)
             {
-                // Dropping the provider on disable means a later menu click throws a
-                // NullReferenceException until the plugin is enabled again.
+                // Dropped on disable; a later menu click makes a new one.
                 provider = null;
                 return;
             }
@@ -113,8 +112,10 @@ namespace InternPlugins
         /// <param name="e">the event args</param>
         public void OnPluginItemClick(object sender, EventArgs e)
         {
-            // provider is set only in OnCallPlugin with the enable reason, so it must have run
-            // before this handler.
+            // provider is set in OnCallPlugin with the enable reason; a plugin that was never
+            // enabled, or was disabled since, makes one here.
+            if (provider == null)
+                provider = new UpdateProvider();
             Interaction.ModifyStatus("Check for Updates...", this);
             Version NewVersion = provider.GetUpdateInformations();
             if (NewVersion.Major == 0 || !provider.IsServerAvaible())
