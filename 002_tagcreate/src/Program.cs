@@ -17,17 +17,17 @@ namespace tagcreate {
             do {
                 Console.WriteLine("Enter Tag-Value (e.g. p or h) or \"exit\" to exit:");
                 string tv = Console.ReadLine();
-                // Typing "exit" in any casing ends the program at once with return, so a partly
-                // entered tag is never saved.
-                if (tv.ToLower() == "exit") { exit = true; return; }
+                // Typing "exit" in any casing, or the end of the input, ends the program at once
+                // with return, so a partly entered tag is never saved.
+                if (tv == null || tv.ToLower() == "exit") { exit = true; return; }
 
                 Console.WriteLine("Enter Tag-Displayname (e.g. Normal Text):");
                 string tn = Console.ReadLine();
-                if (tn.ToLower() == "exit") { exit = true; return; }
+                if (tn == null || tn.ToLower() == "exit") { exit = true; return; }
 
                 Console.WriteLine("Enter Path to Image (null for no image)");
                 string ipath = Console.ReadLine();
-                if (ipath.ToLower() == "exit") { exit = true; return; }
+                if (ipath == null || ipath.ToLower() == "exit") { exit = true; return; }
 
                 CustomTag tag = new CustomTag();
                 tag.TagDisplay = tn;

@@ -50,7 +50,8 @@ namespace HTML_Edit_Pro
                 // A fresh GUID key gives every file its own icon entry, so two files with the same
                 // name in different folders never share or overwrite a key.
                 var uid = Guid.NewGuid().ToString();
-                imageListProject.Images.Add(uid, Icon.ExtractAssociatedIcon(file));
+                using (var icon = Icon.ExtractAssociatedIcon(file))
+                    imageListProject.Images.Add(uid, icon);
                 var current = parent.Nodes.Add(Path.GetFileName(file));
                 current.Tag = file;
                 current.ImageKey = uid;
@@ -287,10 +288,9 @@ namespace HTML_Edit_Pro
         internal string GetFilter(string filename)
         {
             // Rule: the filename must have an extension, or Remove(0, 1) throws on the empty
-            // string. Example: "page.html" gives "HTML-File|*.html|All Files|*.*", and after the
-            // final Replace it becomes "HTML-File|.html|All Files|.".
-            return (Path.GetExtension(filename).ToUpper().Remove(0, 1) + "-File|*" + Path.GetExtension(filename) +
-                    "|All Files|*.*").Replace("*", "");
+            // string. Example: "page.html" gives "HTML-File|*.html|All Files|*.*".
+            return Path.GetExtension(filename).ToUpper().Remove(0, 1) + "-File|*" + Path.GetExtension(filename) +
+                    "|All Files|*.*";
         }
 
         // Returns a combined path from two or more items
@@ -597,7 +597,7 @@ namespace HTML_Edit_Pro
             catch (Exception exc)
             {
                 MessageBox.Show(exc.Message + "\n\n" + exc.StackTrace);
-                if (categoryPlugins.MenuItems.Count > 4)
+                if (categoryPlugins.MenuItems.Count > 6)
                     itemNoPlugins.Visible = false;
                 else
                     itemNoPlugins.Visible = true;
@@ -707,7 +707,8 @@ namespace HTML_Edit_Pro
             foreach (var item in Directory.EnumerateFiles(folder, "*.*", SearchOption.TopDirectoryOnly))
             {
                 var uid = Guid.NewGuid().ToString();
-                imageListTreeView.Images.Add(uid, Icon.ExtractAssociatedIcon(item));
+                using (var icon = Icon.ExtractAssociatedIcon(item))
+                    imageListTreeView.Images.Add(uid, icon);
                 var current = node.Nodes.Add(Path.GetFileName(item));
                 current.SelectedImageKey = uid;
                 current.ImageKey = uid;
@@ -1277,10 +1278,9 @@ namespace HTML_Edit_Pro
                 }
                 if (!e.Cancel)
                 {
-                    // A tab with a null Tag throws here. The catch then swallows it, so CloseTab
-                    // is not called for that tab.
+                    // A tab with no Tag (a new file) has no entry in openedFiles.
                     if (e.Item != null)
-                        openedFiles.Remove((e.Item.Tag).ToString());
+                        openedFiles.Remove(e.Item.Tag?.ToString());
                     CloseTab();
                 }
             }
@@ -2382,7 +2382,7 @@ namespace HTML_Edit_Pro
             // 
             this.menuIcon.SetImage(this.itemPaste, ((System.Drawing.Image)(resources.GetObject("itemPaste.Image"))));
             this.itemPaste.Index = 5;
-            this.itemPaste.Shortcut = System.Windows.Forms.Shortcut.CtrlP;
+            this.itemPaste.Shortcut = System.Windows.Forms.Shortcut.CtrlV;
             this.itemPaste.Text = "Paste";
             this.itemPaste.Click += new System.EventHandler(this.menuItem10_Click);
             // 
@@ -2678,7 +2678,7 @@ namespace HTML_Edit_Pro
             // 
             this.menuIcon.SetImage(this.itemAbout, ((System.Drawing.Image)(resources.GetObject("itemAbout.Image"))));
             this.itemAbout.Index = 4;
-            this.itemAbout.Shortcut = System.Windows.Forms.Shortcut.F2;
+            this.itemAbout.Shortcut = System.Windows.Forms.Shortcut.F3;
             this.itemAbout.Text = "About Us...";
             this.itemAbout.Click += new System.EventHandler(this.menuItem34_Click);
             // 

@@ -49,16 +49,14 @@ namespace InternPlugins
                 Interaction.AddSnippetItem(Interaction.SnippetCategory.HTML, "ID-GUID", "id=\"" + Guid.NewGuid().ToString() + "\"$$sel", this, "$$sel");
                 // These JS snippets contain no "$$sel" marker, so the selected text is not placed
                 // inside them.
-                Interaction.AddSnippetItem(Interaction.SnippetCategory.JS, "Function", "function func\n{\n//Code here\n}", this, "$$sel");
+                Interaction.AddSnippetItem(Interaction.SnippetCategory.JS, "Function", "function func()\n{\n//Code here\n}", this, "$$sel");
                 Interaction.AddSnippetItem(Interaction.SnippetCategory.JS, "Document-Location", "document.location", this, "$$sel");
                 Interaction.AddSnippetItem(Interaction.SnippetCategory.JS, "Window-Open", "window.open('location');", this, "$$sel");
                 Interaction.AddSnippetItem(Interaction.SnippetCategory.CSS, "Body", "body\n{\n$$sel\n}", this, "$$sel");
                 // The "center|right|left" text is inserted literally as a placeholder for the user
                 // to edit.
                 Interaction.AddSnippetItem(Interaction.SnippetCategory.CSS, "text-align", "text-align: center|right|left;$$sel", this, "$$sel");
-                // The doubled backslash in the C# string becomes a single backslash in the
-                // inserted CSS text.
-                Interaction.AddSnippetItem(Interaction.SnippetCategory.CSS, "Font-Face", "@font-face\n{\nfont-family: name;\nurl(fonts\\font.ttf);\n}$$sel", this, "$$sel");
+                Interaction.AddSnippetItem(Interaction.SnippetCategory.CSS, "Font-Face", "@font-face\n{\nfont-family: name;\nsrc: url(fonts/font.ttf);\n}$$sel", this, "$$sel");
             }
         }
 

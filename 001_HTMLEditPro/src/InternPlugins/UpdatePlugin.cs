@@ -220,9 +220,11 @@ namespace InternPlugins
                     // ICMP echo with a 1200 ms timeout. A network that blocks ping reports the
                     // server as unavailable even when the HTTPS download would work. Exceptions
                     // mean unavailable as well.
-                    Ping x = new Ping();
-                    PingReply reply = x.Send("dl.updates.example", 1200);
-                    return reply.Status == IPStatus.Success;
+                    using (Ping x = new Ping())
+                    {
+                        PingReply reply = x.Send("dl.updates.example", 1200);
+                        return reply.Status == IPStatus.Success;
+                    }
                 }
                 catch
                 {
