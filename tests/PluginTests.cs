@@ -100,7 +100,7 @@ namespace Tests
         public void PluginOfAnotherInterfaceVersionIsRefused()
         {
             // The plug-in system built again as version 2.2, and the example plug-in built against it.
-            var system = Path.GetFullPath(Path.Combine(SourceFolder(), "../001_HTMLEditPro/src/PluginSystem"));
+            var system = Path.GetFullPath(Path.Combine(SourceFolder(), "../src/PluginSystem"));
             var version = Path.Combine(temp, "Version.cs");
             File.WriteAllText(version, "[assembly: System.Reflection.AssemblyVersion(\"2.2.0.0\")]");
             var old = Directory.CreateDirectory(Path.Combine(temp, "old")).FullName;
