@@ -114,7 +114,7 @@ namespace Client.UI.Forms {
 			this.labelCredits1.Size = new System.Drawing.Size(118, 15);
 			this.labelCredits1.TabIndex = 6;
 			this.labelCredits1.Text = "Martin Keller - CEO";
-			this.labelCredits1.Click += new System.EventHandler(this.label2_Click);
+			this.labelCredits1.Click += new System.EventHandler(this.labelCredits1_Click);
 			// 
 			// labelCredits2
 			// 
@@ -125,7 +125,7 @@ namespace Client.UI.Forms {
 			this.labelCredits2.Size = new System.Drawing.Size(153, 15);
 			this.labelCredits2.TabIndex = 7;
 			this.labelCredits2.Text = "Jonas Weber - Developer";
-			this.labelCredits2.Click += new System.EventHandler(this.label3_Click);
+			this.labelCredits2.Click += new System.EventHandler(this.labelCredits2_Click);
 			// 
 			// labelCredits3
 			// 
@@ -136,7 +136,7 @@ namespace Client.UI.Forms {
 			this.labelCredits3.Size = new System.Drawing.Size(138, 15);
 			this.labelCredits3.TabIndex = 8;
 			this.labelCredits3.Text = "Webstudio Nord - WebDesigner";
-			this.labelCredits3.Click += new System.EventHandler(this.label4_Click);
+			this.labelCredits3.Click += new System.EventHandler(this.labelCredits3_Click);
 			// 
 			// labelThanksTo
 			// 
@@ -157,7 +157,7 @@ namespace Client.UI.Forms {
 			this.labelThanks1.Size = new System.Drawing.Size(150, 15);
 			this.labelThanks1.TabIndex = 10;
 			this.labelThanks1.Text = "Kevin Lang - BETA-Tester";
-			this.labelThanks1.Click += new System.EventHandler(this.label6_Click);
+			this.labelThanks1.Click += new System.EventHandler(this.labelThanks1_Click);
 			// 
 			// labelThanks2
 			// 
@@ -168,7 +168,7 @@ namespace Client.UI.Forms {
 			this.labelThanks2.Size = new System.Drawing.Size(127, 15);
 			this.labelThanks2.TabIndex = 11;
 			this.labelThanks2.Text = "Tom Berger - BETA-Tester";
-			this.labelThanks2.Click += new System.EventHandler(this.label7_Click);
+			this.labelThanks2.Click += new System.EventHandler(this.labelThanks2_Click);
 			// 
 			// labelUsedIcons
 			// 
@@ -189,7 +189,7 @@ namespace Client.UI.Forms {
 			this.labelThanks3.Size = new System.Drawing.Size(90, 15);
 			this.labelThanks3.TabIndex = 13;
 			this.labelThanks3.Text = "Paul Roth - Feedback";
-			this.labelThanks3.Click += new System.EventHandler(this.label9_Click);
+			this.labelThanks3.Click += new System.EventHandler(this.labelThanks3_Click);
 			// 
 			// labelUsedIcons1
 			// 
