@@ -115,7 +115,7 @@ namespace HTML_Edit_Pro
                     imageListProject.Images.Clear();
                     imageListProject.Images.Add(file);
                     imageListProject.Images.Add(folder);
-                    file.Dispose(); folder.Dispose(); file = null; folder = null;
+                    file.Dispose(); folder.Dispose();
                     AddFilesFromProject(CurrentProject, projectsView.Nodes.Add(CurrentProject));
                 }
                 catch
@@ -238,7 +238,7 @@ namespace HTML_Edit_Pro
                     }
                 }
             else
-                using (var temp = new TempFile(Path.GetExtension("test.html").Remove(0, 1)))
+                using (var temp = new TempFile("html"))
                 {
                     if (CurrentFtb.Text.Length > 0)
                     {
@@ -275,8 +275,7 @@ namespace HTML_Edit_Pro
             // value in double quotes.
             if (Clipboard.ContainsText(TextDataFormat.Html))
             {
-                var hasil = Clipboard.GetText();
-                CurrentFtb.SelectedText = hasil;
+                CurrentFtb.SelectedText = Clipboard.GetText();
             }
             else if (Clipboard.ContainsText())
                 CurrentFtb.Paste();
@@ -424,14 +423,14 @@ namespace HTML_Edit_Pro
             {
                 // The outer catch also covers the case where no tab is selected: the cast or
                 // CurrentFile access throws, and nothing happens.
-                var a = (EditTab) editorTabStrip.SelectedItem;
+                var tab = (EditTab) editorTabStrip.SelectedItem;
                 try
                 {
                     if (!@as)
                     {
-                        File.WriteAllText(a.CurrentFile, a.GetEditor.Text);
-                        a.IsSaved = true;
-                        a.ChangeTitle();
+                        File.WriteAllText(tab.CurrentFile, tab.GetEditor.Text);
+                        tab.IsSaved = true;
+                        tab.ChangeTitle();
                     }
                 }
                 catch
@@ -535,7 +534,7 @@ namespace HTML_Edit_Pro
                 // This stays true until an external plugin has been added to the menu. The
                 // built-in UpdatePlugin is not counted, so "No Plug-Ins" can show while updates
                 // are available.
-                bool pluginsCount = true;
+                bool noPlugins = true;
 
                 //Path to the Plugins Directory
                 var pathPlugins = Path.Combine(Application.StartupPath, "plugins");
@@ -583,13 +582,13 @@ namespace HTML_Edit_Pro
                         var item = new PluginMenuItem(plugin, menuIcon);
                         categoryPlugins.MenuItems.Add(item);
                         plugins.Add(plugin);
-                        pluginsCount = false;
+                        noPlugins = false;
                     }
                     catch
                     {
                         //Ignored
                     }
-                if (pluginsCount)
+                if (noPlugins)
                     itemNoPlugins.Visible = true;
                 else
                     itemNoPlugins.Visible = false;
@@ -631,26 +630,26 @@ namespace HTML_Edit_Pro
         internal void LoadPHPElements()
         {
             // Lines are split on "\n" only, so a "\r" left at the end of a line stays in the name.
-            var spt = Resources.phpStringDefault.Split('\n');
+            var lines = Resources.phpStringDefault.Split('\n');
             // Load String Functions
-            foreach (var functionA in spt)
+            foreach (var line in lines)
             {
                 // A line that contains "-" anywhere becomes a separator, not just one that is
                 // exactly "-".
-                if (functionA.Contains("-"))
+                if (line.Contains("-"))
                 {
                     itemStringFunctions.MenuItems.Add(new MenuItem {Text = "-"});
                     continue;
                 }
-                var display = functionA;
-                var name = functionA;
+                var display = line;
+                var name = line;
                 // The text before the first "|" is the name, and the display text is the whole
                 // line with the pipes removed. Example: "a|b" gives the name "a" and the display
                 // "ab".
-                if (functionA.Contains("|"))
+                if (line.Contains("|"))
                 {
-                    display = functionA.Replace("|", "");
-                    name = functionA.Split('|')[0];
+                    display = line.Replace("|", "");
+                    name = line.Split('|')[0];
                 }
                 var item = new PHPItem(name, display, this);
                 itemStringFunctions.MenuItems.Add(item);
@@ -689,15 +688,15 @@ namespace HTML_Edit_Pro
             imageListTreeView.Images.Add(folder);
 
             // Project-Folder
-            string pr = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal),
+            string projectFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal),
                                   "HTML Edit Pro");
-            if (Directory.Exists(pr))
-                AddInnerFileNodes(explorerView.Nodes.Add("Project Folder"), pr);
+            if (Directory.Exists(projectFolder))
+                AddInnerFileNodes(explorerView.Nodes.Add("Project Folder"), projectFolder);
 
             // Picture-Folder
-            string pcs = Environment.GetFolderPath(Environment.SpecialFolder.MyPictures);
-            if (Directory.Exists(pcs))
-                AddInnerFileNodes(explorerView.Nodes.Add("Pictures"), pcs);
+            string pictures = Environment.GetFolderPath(Environment.SpecialFolder.MyPictures);
+            if (Directory.Exists(pictures))
+                AddInnerFileNodes(explorerView.Nodes.Add("Pictures"), pictures);
         }
 
         //Adds all Inner Files of a Folder to a FileView-Style-Node
@@ -908,9 +907,9 @@ namespace HTML_Edit_Pro
         {
             try
             {
-                var val = new CustomTagToolStripItem(e.tag, this);
+                var tag = new CustomTagToolStripItem(e.tag, this);
                 toolStripHtmlTags.Items.Add(new ToolStripSeparator());
-                toolStripHtmlTags.Items.Add(val);
+                toolStripHtmlTags.Items.Add(tag);
             }
             catch (Exception exc)
             {
@@ -1175,13 +1174,13 @@ namespace HTML_Edit_Pro
             bool cancel = false;
             foreach (IPlugin plugin in plugins)
             {
-                ExitInProgressEventArgs actE = new ExitInProgressEventArgs();
+                ExitInProgressEventArgs exitArgs = new ExitInProgressEventArgs();
                 // Each plugin is told it is being disabled before it receives the exit event. This
                 // happens even if the close ends up cancelled.
                 plugin.OnCallPlugin(CallReason.disable, DateTime.Now);
-                plugin.OnEventCalled(Event.exit, actE);
-                plugin.OnExitCalled(this, actE);
-                if (actE.Cancel)
+                plugin.OnEventCalled(Event.exit, exitArgs);
+                plugin.OnExitCalled(this, exitArgs);
+                if (exitArgs.Cancel)
                     cancel = true;
             }
             e.Cancel = cancel;
@@ -1233,13 +1232,13 @@ namespace HTML_Edit_Pro
         }
 
         // Exit Tool
-        private void menuItem13_Click(object sender, EventArgs e)
+        private void itemExit_Click(object sender, EventArgs e)
         {
             Close();
         }
 
         // Creates a Project (dlgCreateProject.cs)
-        private void menuItem5_Click(object sender, EventArgs e)
+        private void itemNewProject_Click(object sender, EventArgs e)
         {
             SetStatus("Creating Project");
             CreateProject();
@@ -1247,7 +1246,7 @@ namespace HTML_Edit_Pro
         }
 
         //Shortcut to the Wizard
-        private void neuToolStripButton_Click(object sender, EventArgs e)
+        private void toolNew_Click(object sender, EventArgs e)
         {
             ShowWizard();
         }
@@ -1291,157 +1290,157 @@ namespace HTML_Edit_Pro
         }
 
         // Undo
-        private void menuItem2_Click(object sender, EventArgs e)
+        private void itemUndo_Click(object sender, EventArgs e)
         {
             Undo();
         }
 
         //Redo
-        private void menuItem4_Click(object sender, EventArgs e)
+        private void itemRedo_Click(object sender, EventArgs e)
         {
             Redo();
         }
 
         // Cut
-        private void menuItem6_Click(object sender, EventArgs e)
+        private void itemCut_Click(object sender, EventArgs e)
         {
             Cut();
         }
 
         // Copy
-        private void menuItem8_Click(object sender, EventArgs e)
+        private void itemCopy_Click(object sender, EventArgs e)
         {
             Copy();
         }
 
         // Paste
-        private void menuItem10_Click(object sender, EventArgs e)
+        private void itemPaste_Click(object sender, EventArgs e)
         {
             Paste();
         }
 
         // Select ALL
-        private void menuItem13_Click_1(object sender, EventArgs e)
+        private void itemSelectAll_Click(object sender, EventArgs e)
         {
             CurrentFtb.SelectAll();
         }
 
         // Find
-        private void menuItem15_Click(object sender, EventArgs e)
+        private void itemFind_Click(object sender, EventArgs e)
         {
             CurrentFtb.ShowFindDialog();
         }
 
         // Replace
-        private void menuItem16_Click(object sender, EventArgs e)
+        private void itemReplace_Click(object sender, EventArgs e)
         {
             CurrentFtb.ShowReplaceDialog();
         }
 
         // undo
-        private void toolStripButton3_Click(object sender, EventArgs e)
+        private void toolUndo_Click(object sender, EventArgs e)
         {
             Undo();
         }
 
         // redo
-        private void toolStripButton4_Click(object sender, EventArgs e)
+        private void toolRedo_Click(object sender, EventArgs e)
         {
             Redo();
         }
 
         // cut
-        private void ausschneidenToolStripButton_Click(object sender, EventArgs e)
+        private void toolCut_Click(object sender, EventArgs e)
         {
             Cut();
         }
 
         // copy
-        private void kopierenToolStripButton_Click(object sender, EventArgs e)
+        private void toolCopy_Click(object sender, EventArgs e)
         {
             Copy();
         }
 
         // paste
-        private void einfügenToolStripButton_Click(object sender, EventArgs e)
+        private void toolPaste_Click(object sender, EventArgs e)
         {
             Paste();
         }
 
         // P-Tag
-        private void toolStripButton10_Click(object sender, EventArgs e)
+        private void htmlTag_P_Click(object sender, EventArgs e)
         {
             InsertTag("p");
         }
 
         // Bold
-        private void toolStripButton9_Click(object sender, EventArgs e)
+        private void htmlTag_B_Click(object sender, EventArgs e)
         {
             InsertTag("b");
         }
 
         // Italic
-        private void toolStripButton7_Click(object sender, EventArgs e)
+        private void htmlTag_I_Click(object sender, EventArgs e)
         {
             InsertTag("i");
         }
 
         // Strike through
-        private void toolStripButton6_Click(object sender, EventArgs e)
+        private void htmlTag_S_Click(object sender, EventArgs e)
         {
             InsertTag("s");
         }
 
         // Underline
-        private void toolStripButton8_Click(object sender, EventArgs e)
+        private void htmlTag_U_Click(object sender, EventArgs e)
         {
             InsertTag("u");
         }
 
         // Heading 1
-        private void toolStripButton13_Click(object sender, EventArgs e)
+        private void htmlTag_H1_Click(object sender, EventArgs e)
         {
             InsertTag("h1");
         }
 
         // Heading 2
-        private void toolStripButton12_Click(object sender, EventArgs e)
+        private void htmlTag_H2_Click(object sender, EventArgs e)
         {
             InsertTag("h2");
         }
 
         // Heading 3
-        private void toolStripSplitButton1_ButtonClick(object sender, EventArgs e)
+        private void htmlTag_H3_ButtonClick(object sender, EventArgs e)
         {
             InsertTag("h3");
         }
 
         // Heading 4
-        private void h4ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void htmlTag_H4_Click(object sender, EventArgs e)
         {
             InsertTag("h4");
         }
 
         // Heading 5
-        private void h5ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void htmlTag_H5_Click(object sender, EventArgs e)
         {
             InsertTag("h5");
         }
 
         // Heading 6
-        private void h6ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void htmlTag_H6_Click(object sender, EventArgs e)
         {
             InsertTag("h6");
         }
 
         // Horizontal Line
-        private void toolStripButton15_Click(object sender, EventArgs e)
+        private void htmlTag_hr_Click(object sender, EventArgs e)
         {
             InsertMasterTag("hr");
         }
 
         // Link
-        private void toolStripButton14_Click(object sender, EventArgs e)
+        private void htmlTag_a_Click(object sender, EventArgs e)
         {
             if (!CurrentFtb.ReadOnly)
             {
@@ -1454,43 +1453,43 @@ namespace HTML_Edit_Pro
         }
 
         // JavaScript
-        private void toolStripButton16_Click(object sender, EventArgs e)
+        private void htmlTag_Script_Click(object sender, EventArgs e)
         {
             InsertTag("script", @"type=""text/javascript"" language=""javascript""");
         }
 
         // CSS
-        private void toolStripButton17_Click(object sender, EventArgs e)
+        private void htmlTag_Style_Click(object sender, EventArgs e)
         {
             InsertTag("style", @"type=""text/css""");
         }
 
         // SH1
-        private void menuItem66_Click(object sender, EventArgs e)
+        private void itemHashSha1_Click(object sender, EventArgs e)
         {
             InsertPHP("sha1", "$string", "$string");
         }
 
         // MD5
-        private void menuItem67_Click(object sender, EventArgs e)
+        private void itemHashMD5_Click(object sender, EventArgs e)
         {
             InsertPHP("md5", "$string", "$string");
         }
 
         // Hash
-        private void menuItem69_Click(object sender, EventArgs e)
+        private void itemHashHash_Click(object sender, EventArgs e)
         {
             InsertPHP("hash", "$algorithm, $string", "$string");
         }
 
         // Insert-Wizard
-        private void menuItem27_Click(object sender, EventArgs e)
+        private void itemCodeWizard_Click(object sender, EventArgs e)
         {
             ShowWizardAppender();
         }
 
         // Save
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        private void toolSaveFile_Click(object sender, EventArgs e)
         {
             try
             {
@@ -1503,13 +1502,13 @@ namespace HTML_Edit_Pro
         }
 
         // Codegen Wizard
-        private void menuItem70_Click(object sender, EventArgs e)
+        private void itemNewFileUsingWizard_Click(object sender, EventArgs e)
         {
             ShowWizard();
         }
 
         // New File
-        private void menuItem27_Click_1(object sender, EventArgs e)
+        private void itemNewEmptyFile_Click(object sender, EventArgs e)
         {
             NewFile();
             AddTab(Language.HTML, "newfile.html", true);
@@ -1522,19 +1521,19 @@ namespace HTML_Edit_Pro
         }
 
         //Open a Project
-        private void öffnenToolStripButton_Click(object sender, EventArgs e)
+        private void toolOpenProject_Click(object sender, EventArgs e)
         {
             OpenProject();
         }
 
         // Open the settings
-        private void toolStripButton5_Click(object sender, EventArgs e)
+        private void toolSettings_Click(object sender, EventArgs e)
         {
             OpenSettings();
         }
 
         // Open the settings
-        private void menuItem25_Click(object sender, EventArgs e)
+        private void itemSettings_Click(object sender, EventArgs e)
         {
             OpenSettings();
         }
@@ -1560,7 +1559,7 @@ namespace HTML_Edit_Pro
         }
 
         // Open
-        private void speichernToolStripButton_Click(object sender, EventArgs e)
+        private void toolOpenFile_Click(object sender, EventArgs e)
         {
             OpenFile();
         }
@@ -1572,7 +1571,7 @@ namespace HTML_Edit_Pro
         }
 
         // About Us
-        private void menuItem34_Click(object sender, EventArgs e)
+        private void itemAbout_Click(object sender, EventArgs e)
         {
             ShowAboutUs();
         }
@@ -1587,19 +1586,19 @@ namespace HTML_Edit_Pro
         }
 
         // Open feedback url
-        private void menuItem31_Click(object sender, EventArgs e)
+        private void itemSendFeedback_Click(object sender, EventArgs e)
         {
             new Browser().OpenLink("http://webtools.example/redir.php?a=feedback", false);
         }
 
         // Preview
-        private void menuItem71_Click(object sender, EventArgs e)
+        private void itemPreview_Click(object sender, EventArgs e)
         {
             Preview();
         }
 
         // Installs a Plugin
-        private void menuItem22_Click(object sender, EventArgs e)
+        private void itemInstallPlugin_Click(object sender, EventArgs e)
         {
             using (var installer = new OpenFileDialog())
             {
@@ -1647,7 +1646,7 @@ namespace HTML_Edit_Pro
         }
 
         // Main Menu
-        private void menuItem1_Click(object sender, EventArgs e)
+        private void itemBackToMenu_Click(object sender, EventArgs e)
         {
             // Restarting the process is what returns to the main menu, and it closes this form
             // through FormClosing.
@@ -1655,7 +1654,7 @@ namespace HTML_Edit_Pro
         }
 
         // Save As
-        private void menuItem17_Click(object sender, EventArgs e)
+        private void itemSaveFileAs_Click(object sender, EventArgs e)
         {
             Save(true);
         }
@@ -1667,13 +1666,13 @@ namespace HTML_Edit_Pro
         }
 
         // br-Tag
-        private void toolStripButton18_Click(object sender, EventArgs e)
+        private void htmlTag_br_Click(object sender, EventArgs e)
         {
             InsertMasterTag("br");
         }
 
         // Shows the HTML Help
-        private void menuItem33_Click(object sender, EventArgs e)
+        private void itemHelpOnline_Click(object sender, EventArgs e)
         {
             new Browser().OpenLink("http://www.vb-paradise.de/index.php/Thread/119300-HtmlEditPro/", false);
         }
@@ -1687,7 +1686,7 @@ namespace HTML_Edit_Pro
         }
 
         // Preview
-        private void toolStripButton19_Click(object sender, EventArgs e)
+        private void toolPreview_Click(object sender, EventArgs e)
         {
             Preview();
         }
@@ -1697,18 +1696,18 @@ namespace HTML_Edit_Pro
         {
             if (HtmlElements.SelectedNode != null && HtmlElements.SelectedNode.Tag != null)
             {
-                var fin = HtmlElements.SelectedNode.Tag.ToString();
+                var code = HtmlElements.SelectedNode.Tag.ToString();
                 // Node tags store a literal backslash-n, which is turned into a real line break
                 // here. "$sel" is then replaced by the current selection. Example: "<b>$sel</b>"
                 // with "x" selected gives "<b>x</b>".
-                if (fin.Contains("\\n")) fin = fin.Replace("\\n", "\n");
-                if (fin.Contains("$sel")) fin = fin.Replace("$sel", CurrentFtb.SelectedText);
-                CurrentFtb.SelectedText = fin;
+                if (code.Contains("\\n")) code = code.Replace("\\n", "\n");
+                if (code.Contains("$sel")) code = code.Replace("$sel", CurrentFtb.SelectedText);
+                CurrentFtb.SelectedText = code;
             }
         }
 
         // Preview Live in IE8
-        private void lPreview_Click(object sender, EventArgs e)
+        private void toolPreviewLive_Click(object sender, EventArgs e)
         {
             // A second click closes a visible preview. Otherwise a new preview form is always
             // created, replacing the reference to the old one.
@@ -1736,14 +1735,14 @@ namespace HTML_Edit_Pro
 
         private void formEditor_LocationChanged(object sender, EventArgs e)
         {
-            var newLochtm = new Point(Location.X, Location.Y);
+            var previewLocation = Location;
             // The preview window is placed to the right of the editor, 10 pixels in from its right
             // edge. It is moved only while it is visible.
-            newLochtm.Offset(Size.Width - 10, 0);
+            previewLocation.Offset(Size.Width - 10, 0);
             if (livePreview.Visible)
-                livePreview.Location = newLochtm;
+                livePreview.Location = previewLocation;
         }
-        private void menuItem19_Click(object sender, EventArgs e)
+        private void itemReloadPlugins_Click(object sender, EventArgs e)
         {
             categoryPlugins.Visible = true;
             var loaded = plugins.ConvertAll(plugin => plugin.GetType());
@@ -1756,7 +1755,7 @@ namespace HTML_Edit_Pro
             new Browser().OpenLink("https://webtools.example/", false);
         }
 
-        private void menuItem37_Click(object sender, EventArgs e)
+        private void itemUpdates_Click(object sender, EventArgs e)
         {
             try
             {
@@ -1781,14 +1780,14 @@ namespace HTML_Edit_Pro
         }
 
         // Push-Form
-        private void toolStripButtonForm_Click(object sender, EventArgs e)
+        private void htmlTag_Form_Click(object sender, EventArgs e)
         {
             // A new GUID names each inserted form, so no two forms get the same name.
             InsertTag("form", "name=\"" + Guid.NewGuid().ToString() + "\" method=\"get\" action=\"\"");
         }
 
         // Insert image (select)
-        private void toolStripButton11_Click(object sender, EventArgs e)
+        private void htmlTag_IMG_Click(object sender, EventArgs e)
         {
             using (var ofd = new OpenFileDialog())
             {
@@ -1806,7 +1805,7 @@ namespace HTML_Edit_Pro
         }
 
         // UL-Tag
-        private void toolStripButton2_Click(object sender, EventArgs e)
+        private void htmlTag_UL_Click(object sender, EventArgs e)
         {
             InsertTag("ul");
         }
@@ -1873,12 +1872,12 @@ namespace HTML_Edit_Pro
             }
         }
 
-        private void toolStripButton1_Click_1(object sender, EventArgs e)
+        private void htmlTag_LI_Click(object sender, EventArgs e)
         {
             InsertTag("li");
         }
 
-        private void toolStripButton2_Click_1(object sender, EventArgs e)
+        private void htmlTag_OL_Click(object sender, EventArgs e)
         {
             InsertTag("ol");
         }
@@ -2238,7 +2237,7 @@ namespace HTML_Edit_Pro
             this.itemNewEmptyFile.Index = 0;
             this.itemNewEmptyFile.Shortcut = System.Windows.Forms.Shortcut.CtrlN;
             this.itemNewEmptyFile.Text = "Empty File";
-            this.itemNewEmptyFile.Click += new System.EventHandler(this.menuItem27_Click_1);
+            this.itemNewEmptyFile.Click += new System.EventHandler(this.itemNewEmptyFile_Click);
             // 
             // itemNewFileUsingWizard
             // 
@@ -2246,7 +2245,7 @@ namespace HTML_Edit_Pro
             this.itemNewFileUsingWizard.Index = 1;
             this.itemNewFileUsingWizard.Shortcut = System.Windows.Forms.Shortcut.CtrlShiftN;
             this.itemNewFileUsingWizard.Text = "Using Wizard";
-            this.itemNewFileUsingWizard.Click += new System.EventHandler(this.menuItem70_Click);
+            this.itemNewFileUsingWizard.Click += new System.EventHandler(this.itemNewFileUsingWizard_Click);
             // 
             // menuItem7
             // 
@@ -2259,7 +2258,7 @@ namespace HTML_Edit_Pro
             this.itemNewProject.Index = 2;
             this.itemNewProject.Shortcut = System.Windows.Forms.Shortcut.CtrlP;
             this.itemNewProject.Text = "Project";
-            this.itemNewProject.Click += new System.EventHandler(this.menuItem5_Click);
+            this.itemNewProject.Click += new System.EventHandler(this.itemNewProject_Click);
             // 
             // separator1
             // 
@@ -2301,7 +2300,7 @@ namespace HTML_Edit_Pro
             this.itemSaveFileAs.Index = 6;
             this.itemSaveFileAs.Shortcut = System.Windows.Forms.Shortcut.CtrlShiftS;
             this.itemSaveFileAs.Text = "Save File As";
-            this.itemSaveFileAs.Click += new System.EventHandler(this.menuItem17_Click);
+            this.itemSaveFileAs.Click += new System.EventHandler(this.itemSaveFileAs_Click);
             // 
             // itemSeperator3
             // 
@@ -2314,7 +2313,7 @@ namespace HTML_Edit_Pro
             this.itemBackToMenu.Index = 8;
             this.itemBackToMenu.Shortcut = System.Windows.Forms.Shortcut.AltF3;
             this.itemBackToMenu.Text = "Back to Main Menu";
-            this.itemBackToMenu.Click += new System.EventHandler(this.menuItem1_Click);
+            this.itemBackToMenu.Click += new System.EventHandler(this.itemBackToMenu_Click);
             // 
             // itemExit
             // 
@@ -2322,7 +2321,7 @@ namespace HTML_Edit_Pro
             this.itemExit.Index = 9;
             this.itemExit.Shortcut = System.Windows.Forms.Shortcut.AltF4;
             this.itemExit.Text = "Exit";
-            this.itemExit.Click += new System.EventHandler(this.menuItem13_Click);
+            this.itemExit.Click += new System.EventHandler(this.itemExit_Click);
             // 
             // categoryEdit
             // 
@@ -2347,7 +2346,7 @@ namespace HTML_Edit_Pro
             this.itemUndo.Index = 0;
             this.itemUndo.Shortcut = System.Windows.Forms.Shortcut.CtrlZ;
             this.itemUndo.Text = "Undo";
-            this.itemUndo.Click += new System.EventHandler(this.menuItem2_Click);
+            this.itemUndo.Click += new System.EventHandler(this.itemUndo_Click);
             // 
             // itemRedo
             // 
@@ -2355,7 +2354,7 @@ namespace HTML_Edit_Pro
             this.itemRedo.Index = 1;
             this.itemRedo.Shortcut = System.Windows.Forms.Shortcut.CtrlR;
             this.itemRedo.Text = "Redo";
-            this.itemRedo.Click += new System.EventHandler(this.menuItem4_Click);
+            this.itemRedo.Click += new System.EventHandler(this.itemRedo_Click);
             // 
             // seperator4
             // 
@@ -2368,7 +2367,7 @@ namespace HTML_Edit_Pro
             this.itemCut.Index = 3;
             this.itemCut.Shortcut = System.Windows.Forms.Shortcut.CtrlX;
             this.itemCut.Text = "Cut";
-            this.itemCut.Click += new System.EventHandler(this.menuItem6_Click);
+            this.itemCut.Click += new System.EventHandler(this.itemCut_Click);
             // 
             // itemCopy
             // 
@@ -2376,7 +2375,7 @@ namespace HTML_Edit_Pro
             this.itemCopy.Index = 4;
             this.itemCopy.Shortcut = System.Windows.Forms.Shortcut.CtrlC;
             this.itemCopy.Text = "Copy";
-            this.itemCopy.Click += new System.EventHandler(this.menuItem8_Click);
+            this.itemCopy.Click += new System.EventHandler(this.itemCopy_Click);
             // 
             // itemPaste
             // 
@@ -2384,7 +2383,7 @@ namespace HTML_Edit_Pro
             this.itemPaste.Index = 5;
             this.itemPaste.Shortcut = System.Windows.Forms.Shortcut.CtrlV;
             this.itemPaste.Text = "Paste";
-            this.itemPaste.Click += new System.EventHandler(this.menuItem10_Click);
+            this.itemPaste.Click += new System.EventHandler(this.itemPaste_Click);
             // 
             // seperator5
             // 
@@ -2397,7 +2396,7 @@ namespace HTML_Edit_Pro
             this.itemSelectAll.Index = 7;
             this.itemSelectAll.Shortcut = System.Windows.Forms.Shortcut.CtrlA;
             this.itemSelectAll.Text = "Select all";
-            this.itemSelectAll.Click += new System.EventHandler(this.menuItem13_Click_1);
+            this.itemSelectAll.Click += new System.EventHandler(this.itemSelectAll_Click);
             // 
             // seperator6
             // 
@@ -2410,7 +2409,7 @@ namespace HTML_Edit_Pro
             this.itemFind.Index = 9;
             this.itemFind.Shortcut = System.Windows.Forms.Shortcut.CtrlF;
             this.itemFind.Text = "Find";
-            this.itemFind.Click += new System.EventHandler(this.menuItem15_Click);
+            this.itemFind.Click += new System.EventHandler(this.itemFind_Click);
             // 
             // itemReplace
             // 
@@ -2418,7 +2417,7 @@ namespace HTML_Edit_Pro
             this.itemReplace.Index = 10;
             this.itemReplace.Shortcut = System.Windows.Forms.Shortcut.CtrlShiftR;
             this.itemReplace.Text = "Replace";
-            this.itemReplace.Click += new System.EventHandler(this.menuItem16_Click);
+            this.itemReplace.Click += new System.EventHandler(this.itemReplace_Click);
             // 
             // categorySnippets
             // 
@@ -2480,14 +2479,14 @@ namespace HTML_Edit_Pro
             this.itemHashSha1.Index = 0;
             this.itemHashSha1.Tag = "sha1($text)";
             this.itemHashSha1.Text = "sha1";
-            this.itemHashSha1.Click += new System.EventHandler(this.menuItem66_Click);
+            this.itemHashSha1.Click += new System.EventHandler(this.itemHashSha1_Click);
             // 
             // itemHashMD5
             // 
             this.itemHashMD5.Index = 1;
             this.itemHashMD5.Tag = "md5($string)";
             this.itemHashMD5.Text = "md5";
-            this.itemHashMD5.Click += new System.EventHandler(this.menuItem67_Click);
+            this.itemHashMD5.Click += new System.EventHandler(this.itemHashMD5_Click);
             // 
             // menuItem68
             // 
@@ -2499,7 +2498,7 @@ namespace HTML_Edit_Pro
             this.itemHashHash.Index = 3;
             this.itemHashHash.Tag = "hash($algorithm, $string)";
             this.itemHashHash.Text = "hash";
-            this.itemHashHash.Click += new System.EventHandler(this.menuItem69_Click);
+            this.itemHashHash.Click += new System.EventHandler(this.itemHashHash_Click);
             // 
             // itemOtherFunctions
             // 
@@ -2530,7 +2529,7 @@ namespace HTML_Edit_Pro
             this.itemPreview.Index = 0;
             this.itemPreview.Shortcut = System.Windows.Forms.Shortcut.F5;
             this.itemPreview.Text = "Preview";
-            this.itemPreview.Click += new System.EventHandler(this.menuItem71_Click);
+            this.itemPreview.Click += new System.EventHandler(this.itemPreview_Click);
             // 
             // itemLivePreview
             // 
@@ -2564,7 +2563,7 @@ namespace HTML_Edit_Pro
             this.itemCodeWizard.Index = 5;
             this.itemCodeWizard.Shortcut = System.Windows.Forms.Shortcut.F10;
             this.itemCodeWizard.Text = "Code Wizard";
-            this.itemCodeWizard.Click += new System.EventHandler(this.menuItem27_Click);
+            this.itemCodeWizard.Click += new System.EventHandler(this.itemCodeWizard_Click);
             // 
             // itemGUIDgenerator
             // 
@@ -2605,14 +2604,14 @@ namespace HTML_Edit_Pro
             this.menuIcon.SetImage(this.itemReloadPlugins, ((System.Drawing.Image)(resources.GetObject("itemReloadPlugins.Image"))));
             this.itemReloadPlugins.Index = 1;
             this.itemReloadPlugins.Text = "Reload Plugins";
-            this.itemReloadPlugins.Click += new System.EventHandler(this.menuItem19_Click);
+            this.itemReloadPlugins.Click += new System.EventHandler(this.itemReloadPlugins_Click);
             // 
             // itemInstallPlugin
             // 
             this.menuIcon.SetImage(this.itemInstallPlugin, ((System.Drawing.Image)(resources.GetObject("itemInstallPlugin.Image"))));
             this.itemInstallPlugin.Index = 2;
             this.itemInstallPlugin.Text = "Install Plugin";
-            this.itemInstallPlugin.Click += new System.EventHandler(this.menuItem22_Click);
+            this.itemInstallPlugin.Click += new System.EventHandler(this.itemInstallPlugin_Click);
             // 
             // seperator7
             // 
@@ -2650,7 +2649,7 @@ namespace HTML_Edit_Pro
             this.itemSendFeedback.Index = 0;
             this.itemSendFeedback.Shortcut = System.Windows.Forms.Shortcut.F6;
             this.itemSendFeedback.Text = "Send us a Feedback";
-            this.itemSendFeedback.Click += new System.EventHandler(this.menuItem31_Click);
+            this.itemSendFeedback.Click += new System.EventHandler(this.itemSendFeedback_Click);
             // 
             // seperator8
             // 
@@ -2672,7 +2671,7 @@ namespace HTML_Edit_Pro
             this.itemHelpOnline.Index = 3;
             this.itemHelpOnline.Shortcut = System.Windows.Forms.Shortcut.F1;
             this.itemHelpOnline.Text = "Help (Online)";
-            this.itemHelpOnline.Click += new System.EventHandler(this.menuItem33_Click);
+            this.itemHelpOnline.Click += new System.EventHandler(this.itemHelpOnline_Click);
             // 
             // itemAbout
             // 
@@ -2680,7 +2679,7 @@ namespace HTML_Edit_Pro
             this.itemAbout.Index = 4;
             this.itemAbout.Shortcut = System.Windows.Forms.Shortcut.F3;
             this.itemAbout.Text = "About Us...";
-            this.itemAbout.Click += new System.EventHandler(this.menuItem34_Click);
+            this.itemAbout.Click += new System.EventHandler(this.itemAbout_Click);
             // 
             // seperator9
             // 
@@ -2693,7 +2692,7 @@ namespace HTML_Edit_Pro
             this.itemSettings.Index = 6;
             this.itemSettings.Shortcut = System.Windows.Forms.Shortcut.CtrlF12;
             this.itemSettings.Text = "Settings";
-            this.itemSettings.Click += new System.EventHandler(this.menuItem25_Click);
+            this.itemSettings.Click += new System.EventHandler(this.itemSettings_Click);
             // 
             // seperator10
             // 
@@ -2707,7 +2706,7 @@ namespace HTML_Edit_Pro
             this.itemUpdates.Index = 8;
             this.itemUpdates.Text = "Check for Updates";
             this.itemUpdates.Visible = false;
-            this.itemUpdates.Click += new System.EventHandler(this.menuItem37_Click);
+            this.itemUpdates.Click += new System.EventHandler(this.itemUpdates_Click);
             // 
             // menuIcon
             // 
@@ -2815,7 +2814,7 @@ namespace HTML_Edit_Pro
             this.toolNew.Size = new System.Drawing.Size(23, 22);
             this.toolNew.Text = "0";
             this.toolNew.ToolTipText = "New";
-            this.toolNew.Click += new System.EventHandler(this.neuToolStripButton_Click);
+            this.toolNew.Click += new System.EventHandler(this.toolNew_Click);
             // 
             // toolSeperator1
             // 
@@ -2831,7 +2830,7 @@ namespace HTML_Edit_Pro
             this.toolOpenProject.Size = new System.Drawing.Size(23, 22);
             this.toolOpenProject.Text = "Open a Project";
             this.toolOpenProject.ToolTipText = "Open a Project";
-            this.toolOpenProject.Click += new System.EventHandler(this.öffnenToolStripButton_Click);
+            this.toolOpenProject.Click += new System.EventHandler(this.toolOpenProject_Click);
             // 
             // toolOpenFile
             // 
@@ -2842,7 +2841,7 @@ namespace HTML_Edit_Pro
             this.toolOpenFile.Size = new System.Drawing.Size(23, 22);
             this.toolOpenFile.Text = "Open a File";
             this.toolOpenFile.ToolTipText = "Open a File";
-            this.toolOpenFile.Click += new System.EventHandler(this.speichernToolStripButton_Click);
+            this.toolOpenFile.Click += new System.EventHandler(this.toolOpenFile_Click);
             // 
             // toolSeperator2
             // 
@@ -2858,7 +2857,7 @@ namespace HTML_Edit_Pro
             this.toolSaveFile.Size = new System.Drawing.Size(23, 22);
             this.toolSaveFile.Text = "Save File";
             this.toolSaveFile.ToolTipText = "Save File";
-            this.toolSaveFile.Click += new System.EventHandler(this.toolStripButton1_Click);
+            this.toolSaveFile.Click += new System.EventHandler(this.toolSaveFile_Click);
             // 
             // toolSeperator3
             // 
@@ -2874,7 +2873,7 @@ namespace HTML_Edit_Pro
             this.toolUndo.Size = new System.Drawing.Size(23, 22);
             this.toolUndo.Text = "Do undo";
             this.toolUndo.ToolTipText = "Undo";
-            this.toolUndo.Click += new System.EventHandler(this.toolStripButton3_Click);
+            this.toolUndo.Click += new System.EventHandler(this.toolUndo_Click);
             // 
             // toolRedo
             // 
@@ -2885,7 +2884,7 @@ namespace HTML_Edit_Pro
             this.toolRedo.Size = new System.Drawing.Size(23, 22);
             this.toolRedo.Text = "Do redo";
             this.toolRedo.ToolTipText = "Redo";
-            this.toolRedo.Click += new System.EventHandler(this.toolStripButton4_Click);
+            this.toolRedo.Click += new System.EventHandler(this.toolRedo_Click);
             // 
             // toolStripSeparator3
             // 
@@ -2901,7 +2900,7 @@ namespace HTML_Edit_Pro
             this.toolCut.Size = new System.Drawing.Size(23, 22);
             this.toolCut.Text = "Do cut";
             this.toolCut.ToolTipText = "Cut";
-            this.toolCut.Click += new System.EventHandler(this.ausschneidenToolStripButton_Click);
+            this.toolCut.Click += new System.EventHandler(this.toolCut_Click);
             // 
             // toolCopy
             // 
@@ -2912,7 +2911,7 @@ namespace HTML_Edit_Pro
             this.toolCopy.Size = new System.Drawing.Size(23, 22);
             this.toolCopy.Text = "Do Copy";
             this.toolCopy.ToolTipText = "Copy";
-            this.toolCopy.Click += new System.EventHandler(this.kopierenToolStripButton_Click);
+            this.toolCopy.Click += new System.EventHandler(this.toolCopy_Click);
             // 
             // toolPaste
             // 
@@ -2923,7 +2922,7 @@ namespace HTML_Edit_Pro
             this.toolPaste.Size = new System.Drawing.Size(23, 22);
             this.toolPaste.Text = "&Einfügen";
             this.toolPaste.ToolTipText = "Paste";
-            this.toolPaste.Click += new System.EventHandler(this.einfügenToolStripButton_Click);
+            this.toolPaste.Click += new System.EventHandler(this.toolPaste_Click);
             // 
             // toolSeperator4
             // 
@@ -2939,7 +2938,7 @@ namespace HTML_Edit_Pro
             this.toolPreview.Size = new System.Drawing.Size(23, 22);
             this.toolPreview.Text = "Open Preview";
             this.toolPreview.ToolTipText = "Preview in Browser";
-            this.toolPreview.Click += new System.EventHandler(this.toolStripButton19_Click);
+            this.toolPreview.Click += new System.EventHandler(this.toolPreview_Click);
             // 
             // toolPreviewLive
             // 
@@ -2950,7 +2949,7 @@ namespace HTML_Edit_Pro
             this.toolPreviewLive.Size = new System.Drawing.Size(23, 22);
             this.toolPreviewLive.Text = "LivePreview";
             this.toolPreviewLive.ToolTipText = "LivePreview in IE8";
-            this.toolPreviewLive.Click += new System.EventHandler(this.lPreview_Click);
+            this.toolPreviewLive.Click += new System.EventHandler(this.toolPreviewLive_Click);
             // 
             // toolSeperator5
             // 
@@ -2966,7 +2965,7 @@ namespace HTML_Edit_Pro
             this.toolSettings.Size = new System.Drawing.Size(23, 22);
             this.toolSettings.Text = "toolStripButton5";
             this.toolSettings.ToolTipText = "Settings";
-            this.toolSettings.Click += new System.EventHandler(this.toolStripButton5_Click);
+            this.toolSettings.Click += new System.EventHandler(this.toolSettings_Click);
             // 
             // toolStripContainer
             // 
@@ -3289,7 +3288,7 @@ namespace HTML_Edit_Pro
             this.htmlTag_P.Size = new System.Drawing.Size(23, 22);
             this.htmlTag_P.Text = "P";
             this.htmlTag_P.ToolTipText = "P-Tag Element";
-            this.htmlTag_P.Click += new System.EventHandler(this.toolStripButton10_Click);
+            this.htmlTag_P.Click += new System.EventHandler(this.htmlTag_P_Click);
             // 
             // htmlSeperator1
             // 
@@ -3306,7 +3305,7 @@ namespace HTML_Edit_Pro
             this.htmlTag_B.Size = new System.Drawing.Size(23, 22);
             this.htmlTag_B.Text = "B";
             this.htmlTag_B.ToolTipText = "Bold Text Element";
-            this.htmlTag_B.Click += new System.EventHandler(this.toolStripButton9_Click);
+            this.htmlTag_B.Click += new System.EventHandler(this.htmlTag_B_Click);
             // 
             // htmlTag_I
             // 
@@ -3318,7 +3317,7 @@ namespace HTML_Edit_Pro
             this.htmlTag_I.Size = new System.Drawing.Size(23, 22);
             this.htmlTag_I.Text = "I";
             this.htmlTag_I.ToolTipText = "Italic Text Element";
-            this.htmlTag_I.Click += new System.EventHandler(this.toolStripButton7_Click);
+            this.htmlTag_I.Click += new System.EventHandler(this.htmlTag_I_Click);
             // 
             // htmlTag_U
             // 
@@ -3330,7 +3329,7 @@ namespace HTML_Edit_Pro
             this.htmlTag_U.Size = new System.Drawing.Size(23, 22);
             this.htmlTag_U.Text = "U";
             this.htmlTag_U.ToolTipText = "Underlined Text Element";
-            this.htmlTag_U.Click += new System.EventHandler(this.toolStripButton8_Click);
+            this.htmlTag_U.Click += new System.EventHandler(this.htmlTag_U_Click);
             // 
             // htmlTag_S
             // 
@@ -3342,7 +3341,7 @@ namespace HTML_Edit_Pro
             this.htmlTag_S.Size = new System.Drawing.Size(23, 22);
             this.htmlTag_S.Text = "S";
             this.htmlTag_S.ToolTipText = "Strikeout Text Element";
-            this.htmlTag_S.Click += new System.EventHandler(this.toolStripButton6_Click);
+            this.htmlTag_S.Click += new System.EventHandler(this.htmlTag_S_Click);
             // 
             // htmlSeperator2
             // 
@@ -3359,7 +3358,7 @@ namespace HTML_Edit_Pro
             this.htmlTag_H1.Size = new System.Drawing.Size(23, 22);
             this.htmlTag_H1.Text = "H1";
             this.htmlTag_H1.ToolTipText = "Heading 1";
-            this.htmlTag_H1.Click += new System.EventHandler(this.toolStripButton13_Click);
+            this.htmlTag_H1.Click += new System.EventHandler(this.htmlTag_H1_Click);
             // 
             // htmlTag_H2
             // 
@@ -3371,7 +3370,7 @@ namespace HTML_Edit_Pro
             this.htmlTag_H2.Size = new System.Drawing.Size(23, 22);
             this.htmlTag_H2.Text = "H2";
             this.htmlTag_H2.ToolTipText = "Heading 2";
-            this.htmlTag_H2.Click += new System.EventHandler(this.toolStripButton12_Click);
+            this.htmlTag_H2.Click += new System.EventHandler(this.htmlTag_H2_Click);
             // 
             // htmlTag_H3
             // 
@@ -3388,7 +3387,7 @@ namespace HTML_Edit_Pro
             this.htmlTag_H3.Size = new System.Drawing.Size(31, 22);
             this.htmlTag_H3.Text = "H3";
             this.htmlTag_H3.ToolTipText = "Heading 3";
-            this.htmlTag_H3.ButtonClick += new System.EventHandler(this.toolStripSplitButton1_ButtonClick);
+            this.htmlTag_H3.ButtonClick += new System.EventHandler(this.htmlTag_H3_ButtonClick);
             // 
             // htmlTag_H4
             // 
@@ -3397,7 +3396,7 @@ namespace HTML_Edit_Pro
             this.htmlTag_H4.Size = new System.Drawing.Size(90, 22);
             this.htmlTag_H4.Text = "H4";
             this.htmlTag_H4.ToolTipText = "Heading 4";
-            this.htmlTag_H4.Click += new System.EventHandler(this.h4ToolStripMenuItem_Click);
+            this.htmlTag_H4.Click += new System.EventHandler(this.htmlTag_H4_Click);
             // 
             // htmlTag_H5
             // 
@@ -3406,7 +3405,7 @@ namespace HTML_Edit_Pro
             this.htmlTag_H5.Size = new System.Drawing.Size(90, 22);
             this.htmlTag_H5.Text = "H5";
             this.htmlTag_H5.ToolTipText = "Heading 5";
-            this.htmlTag_H5.Click += new System.EventHandler(this.h5ToolStripMenuItem_Click);
+            this.htmlTag_H5.Click += new System.EventHandler(this.htmlTag_H5_Click);
             // 
             // htmlTag_H6
             // 
@@ -3415,7 +3414,7 @@ namespace HTML_Edit_Pro
             this.htmlTag_H6.Size = new System.Drawing.Size(90, 22);
             this.htmlTag_H6.Text = "H6";
             this.htmlTag_H6.ToolTipText = "Heading 6";
-            this.htmlTag_H6.Click += new System.EventHandler(this.h6ToolStripMenuItem_Click);
+            this.htmlTag_H6.Click += new System.EventHandler(this.htmlTag_H6_Click);
             // 
             // htmlSeperator3
             // 
@@ -3431,7 +3430,7 @@ namespace HTML_Edit_Pro
             this.htmlTag_IMG.Size = new System.Drawing.Size(23, 22);
             this.htmlTag_IMG.Text = "toolStripButton11";
             this.htmlTag_IMG.ToolTipText = "Add Image...";
-            this.htmlTag_IMG.Click += new System.EventHandler(this.toolStripButton11_Click);
+            this.htmlTag_IMG.Click += new System.EventHandler(this.htmlTag_IMG_Click);
             // 
             // htmlSeperator4
             // 
@@ -3447,7 +3446,7 @@ namespace HTML_Edit_Pro
             this.htmlTag_a.Size = new System.Drawing.Size(23, 22);
             this.htmlTag_a.Text = "a";
             this.htmlTag_a.ToolTipText = "Insert a Hyperlink";
-            this.htmlTag_a.Click += new System.EventHandler(this.toolStripButton14_Click);
+            this.htmlTag_a.Click += new System.EventHandler(this.htmlTag_a_Click);
             // 
             // htmlSeperator5
             // 
@@ -3463,7 +3462,7 @@ namespace HTML_Edit_Pro
             this.htmlTag_br.Size = new System.Drawing.Size(23, 22);
             this.htmlTag_br.Text = "br";
             this.htmlTag_br.ToolTipText = "Break";
-            this.htmlTag_br.Click += new System.EventHandler(this.toolStripButton18_Click);
+            this.htmlTag_br.Click += new System.EventHandler(this.htmlTag_br_Click);
             // 
             // htmlTag_hr
             // 
@@ -3474,7 +3473,7 @@ namespace HTML_Edit_Pro
             this.htmlTag_hr.Size = new System.Drawing.Size(23, 22);
             this.htmlTag_hr.Text = "hr";
             this.htmlTag_hr.ToolTipText = "Line-Break";
-            this.htmlTag_hr.Click += new System.EventHandler(this.toolStripButton15_Click);
+            this.htmlTag_hr.Click += new System.EventHandler(this.htmlTag_hr_Click);
             // 
             // htmlSeperator6
             // 
@@ -3490,7 +3489,7 @@ namespace HTML_Edit_Pro
             this.htmlTag_Form.Size = new System.Drawing.Size(23, 22);
             this.htmlTag_Form.Text = "Form";
             this.htmlTag_Form.ToolTipText = "Form-Tag";
-            this.htmlTag_Form.Click += new System.EventHandler(this.toolStripButtonForm_Click);
+            this.htmlTag_Form.Click += new System.EventHandler(this.htmlTag_Form_Click);
             // 
             // htmlTag_Textbox
             // 
@@ -3526,7 +3525,7 @@ namespace HTML_Edit_Pro
             this.htmlTag_Script.Size = new System.Drawing.Size(23, 22);
             this.htmlTag_Script.Text = "JavaScript";
             this.htmlTag_Script.ToolTipText = "Script-Element";
-            this.htmlTag_Script.Click += new System.EventHandler(this.toolStripButton16_Click);
+            this.htmlTag_Script.Click += new System.EventHandler(this.htmlTag_Script_Click);
             // 
             // htmlTag_Style
             // 
@@ -3537,7 +3536,7 @@ namespace HTML_Edit_Pro
             this.htmlTag_Style.Size = new System.Drawing.Size(23, 22);
             this.htmlTag_Style.Text = "CSS-Style";
             this.htmlTag_Style.ToolTipText = "Stylesheet-Element";
-            this.htmlTag_Style.Click += new System.EventHandler(this.toolStripButton17_Click);
+            this.htmlTag_Style.Click += new System.EventHandler(this.htmlTag_Style_Click);
             // 
             // htmlSeperator8
             // 
@@ -3552,7 +3551,7 @@ namespace HTML_Edit_Pro
             this.htmlTag_UL.Name = "htmlTag_UL";
             this.htmlTag_UL.Size = new System.Drawing.Size(23, 22);
             this.htmlTag_UL.Text = "Unordered List";
-            this.htmlTag_UL.Click += new System.EventHandler(this.toolStripButton2_Click);
+            this.htmlTag_UL.Click += new System.EventHandler(this.htmlTag_UL_Click);
             // 
             // htmlTag_OL
             // 
@@ -3562,7 +3561,7 @@ namespace HTML_Edit_Pro
             this.htmlTag_OL.Name = "htmlTag_OL";
             this.htmlTag_OL.Size = new System.Drawing.Size(23, 22);
             this.htmlTag_OL.Text = "Ordered List";
-            this.htmlTag_OL.Click += new System.EventHandler(this.toolStripButton2_Click_1);
+            this.htmlTag_OL.Click += new System.EventHandler(this.htmlTag_OL_Click);
             // 
             // htmlTag_LI
             // 
@@ -3572,7 +3571,7 @@ namespace HTML_Edit_Pro
             this.htmlTag_LI.Name = "htmlTag_LI";
             this.htmlTag_LI.Size = new System.Drawing.Size(23, 22);
             this.htmlTag_LI.Text = "List-Element";
-            this.htmlTag_LI.Click += new System.EventHandler(this.toolStripButton1_Click_1);
+            this.htmlTag_LI.Click += new System.EventHandler(this.htmlTag_LI_Click);
             // 
             // toolStripSeparator1
             // 
