@@ -2027,7 +2027,7 @@ namespace HTML_Edit_Pro
             this.itemNewFile = new System.Windows.Forms.MenuItem();
             this.itemNewEmptyFile = new System.Windows.Forms.MenuItem();
             this.itemNewFileUsingWizard = new System.Windows.Forms.MenuItem();
-            this.menuItem7 = new System.Windows.Forms.MenuItem();
+            this.separatorNew = new System.Windows.Forms.MenuItem();
             this.itemNewProject = new System.Windows.Forms.MenuItem();
             this.separator1 = new System.Windows.Forms.MenuItem();
             this.itemOpenProject = new System.Windows.Forms.MenuItem();
@@ -2059,7 +2059,7 @@ namespace HTML_Edit_Pro
             this.itemHashFunctions = new System.Windows.Forms.MenuItem();
             this.itemHashSha1 = new System.Windows.Forms.MenuItem();
             this.itemHashMD5 = new System.Windows.Forms.MenuItem();
-            this.menuItem68 = new System.Windows.Forms.MenuItem();
+            this.separatorHash = new System.Windows.Forms.MenuItem();
             this.itemHashHash = new System.Windows.Forms.MenuItem();
             this.itemOtherFunctions = new System.Windows.Forms.MenuItem();
             this.categoryTools = new System.Windows.Forms.MenuItem();
@@ -2218,7 +2218,7 @@ namespace HTML_Edit_Pro
             this.itemNew.Index = 0;
             this.itemNew.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
             this.itemNewFile,
-            this.menuItem7,
+            this.separatorNew,
             this.itemNewProject});
             this.itemNew.Text = "New";
             // 
@@ -2247,10 +2247,10 @@ namespace HTML_Edit_Pro
             this.itemNewFileUsingWizard.Text = "Using Wizard";
             this.itemNewFileUsingWizard.Click += new System.EventHandler(this.itemNewFileUsingWizard_Click);
             // 
-            // menuItem7
+            // separatorNew
             // 
-            this.menuItem7.Index = 1;
-            this.menuItem7.Text = "-";
+            this.separatorNew.Index = 1;
+            this.separatorNew.Text = "-";
             // 
             // itemNewProject
             // 
@@ -2470,7 +2470,7 @@ namespace HTML_Edit_Pro
             this.itemHashFunctions.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
             this.itemHashSha1,
             this.itemHashMD5,
-            this.menuItem68,
+            this.separatorHash,
             this.itemHashHash});
             this.itemHashFunctions.Text = "Hash Functions";
             // 
@@ -2488,10 +2488,10 @@ namespace HTML_Edit_Pro
             this.itemHashMD5.Text = "md5";
             this.itemHashMD5.Click += new System.EventHandler(this.itemHashMD5_Click);
             // 
-            // menuItem68
+            // separatorHash
             // 
-            this.menuItem68.Index = 2;
-            this.menuItem68.Text = "-";
+            this.separatorHash.Index = 2;
+            this.separatorHash.Text = "-";
             // 
             // itemHashHash
             // 
@@ -3664,7 +3664,7 @@ namespace HTML_Edit_Pro
         private System.Windows.Forms.MenuItem categoryFile;
         private System.Windows.Forms.MenuItem itemNew;
         private System.Windows.Forms.MenuItem itemNewProject;
-        private System.Windows.Forms.MenuItem menuItem7;
+        private System.Windows.Forms.MenuItem separatorNew;
         private System.Windows.Forms.MenuItem itemNewFile;
         private System.Windows.Forms.MenuItem separator1;
         private System.Windows.Forms.MenuItem itemOpenProject;
@@ -3750,7 +3750,7 @@ namespace HTML_Edit_Pro
         private System.Windows.Forms.MenuItem itemHashFunctions;
         private System.Windows.Forms.MenuItem itemHashSha1;
         private System.Windows.Forms.MenuItem itemHashMD5;
-        private System.Windows.Forms.MenuItem menuItem68;
+        private System.Windows.Forms.MenuItem separatorHash;
         private System.Windows.Forms.MenuItem itemHashHash;
         private FarsiLibrary.Win.FATabStrip editorTabStrip;
         private System.Windows.Forms.ToolStripSeparator htmlSeperator6;

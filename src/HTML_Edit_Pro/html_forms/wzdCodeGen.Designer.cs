@@ -108,12 +108,12 @@ namespace HTML_Edit_Pro.html_forms
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(wzdCodeGen));
             this.HtmlElements = new AeroSuite.Controls.AeroTreeView();
             this.bodyCode = new FastColoredTextBoxNS.FastColoredTextBox();
-            this.label2 = new System.Windows.Forms.Label();
+            this.lblWelcome = new System.Windows.Forms.Label();
             this.pictureCodeWizard = new System.Windows.Forms.PictureBox();
             this.grMetaTags = new System.Windows.Forms.GroupBox();
             this.textValue = new System.Windows.Forms.TextBox();
-            this.label4 = new System.Windows.Forms.Label();
-            this.label3 = new System.Windows.Forms.Label();
+            this.lblValue = new System.Windows.Forms.Label();
+            this.lblTag = new System.Windows.Forms.Label();
             this.cbTag = new ComboMaster();
             this.grTab = new System.Windows.Forms.GroupBox();
             this.btnSelectFile = new System.Windows.Forms.Button();
@@ -124,13 +124,13 @@ namespace HTML_Edit_Pro.html_forms
             this.btnRemoveStylesheet = new System.Windows.Forms.Button();
             this.btnAddStylesheet = new System.Windows.Forms.Button();
             this.stylesheets = new AeroSuite.Controls.AeroListView();
-            this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
-            this.columnHeader2 = new System.Windows.Forms.ColumnHeader();
+            this.columnStylesheetId = new System.Windows.Forms.ColumnHeader();
+            this.columnStylesheetFile = new System.Windows.Forms.ColumnHeader();
             this.btnRemoveScript = new System.Windows.Forms.Button();
             this.btnAddScript = new System.Windows.Forms.Button();
             this.scripts = new AeroSuite.Controls.AeroListView();
-            this.columnHeader3 = new System.Windows.Forms.ColumnHeader();
-            this.columnHeader4 = new System.Windows.Forms.ColumnHeader();
+            this.columnScriptId = new System.Windows.Forms.ColumnHeader();
+            this.columnScriptFile = new System.Windows.Forms.ColumnHeader();
             this.wizardCodeGenerator = new AeroWizard.WizardControl();
             this.wizardPageHome = new AeroWizard.WizardPage();
             this.wizardSiteInformations = new AeroWizard.WizardPage();
@@ -303,15 +303,15 @@ namespace HTML_Edit_Pro.html_forms
             this.bodyCode.Text = "<h3 class=\"helloworld\">\r\n   Welcome at my Website\r\n</h3>";
             this.bodyCode.Zoom = 100;
             // 
-            // label2
+            // lblWelcome
             // 
-            this.label2.AutoSize = true;
-            this.label2.Font = new System.Drawing.Font("Segoe UI", 9F);
-            this.label2.Location = new System.Drawing.Point(152, 17);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(192, 75);
-            this.label2.TabIndex = 2;
-            this.label2.Text = "The wizard guides you through all\r\npossible settings of an HTML page.\r\n\r\nIf you let" +
+            this.lblWelcome.AutoSize = true;
+            this.lblWelcome.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.lblWelcome.Location = new System.Drawing.Point(152, 17);
+            this.lblWelcome.Name = "lblWelcome";
+            this.lblWelcome.Size = new System.Drawing.Size(192, 75);
+            this.lblWelcome.TabIndex = 2;
+            this.lblWelcome.Text = "The wizard guides you through all\r\npossible settings of an HTML page.\r\n\r\nIf you let" +
     " a field empty, then will\r\nthis property not set.";
             // 
             // pictureCodeWizard
@@ -328,8 +328,8 @@ namespace HTML_Edit_Pro.html_forms
             // grMetaTags
             // 
             this.grMetaTags.Controls.Add(this.textValue);
-            this.grMetaTags.Controls.Add(this.label4);
-            this.grMetaTags.Controls.Add(this.label3);
+            this.grMetaTags.Controls.Add(this.lblValue);
+            this.grMetaTags.Controls.Add(this.lblTag);
             this.grMetaTags.Controls.Add(this.cbTag);
             this.grMetaTags.Location = new System.Drawing.Point(3, 139);
             this.grMetaTags.Name = "grMetaTags";
@@ -345,23 +345,23 @@ namespace HTML_Edit_Pro.html_forms
             this.textValue.Size = new System.Drawing.Size(206, 23);
             this.textValue.TabIndex = 5;
             // 
-            // label4
+            // lblValue
             // 
-            this.label4.AutoSize = true;
-            this.label4.Location = new System.Drawing.Point(159, 27);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(38, 15);
-            this.label4.TabIndex = 2;
-            this.label4.Text = "Value:";
+            this.lblValue.AutoSize = true;
+            this.lblValue.Location = new System.Drawing.Point(159, 27);
+            this.lblValue.Name = "lblValue";
+            this.lblValue.Size = new System.Drawing.Size(38, 15);
+            this.lblValue.TabIndex = 2;
+            this.lblValue.Text = "Value:";
             // 
-            // label3
+            // lblTag
             // 
-            this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(10, 27);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(29, 15);
-            this.label3.TabIndex = 1;
-            this.label3.Text = "Tag:";
+            this.lblTag.AutoSize = true;
+            this.lblTag.Location = new System.Drawing.Point(10, 27);
+            this.lblTag.Name = "lblTag";
+            this.lblTag.Size = new System.Drawing.Size(29, 15);
+            this.lblTag.TabIndex = 1;
+            this.lblTag.Text = "Tag:";
             // 
             // cbTag
             // 
@@ -459,7 +459,7 @@ namespace HTML_Edit_Pro.html_forms
             this.btnRemoveStylesheet.Text = "Remove";
             this.btnRemoveStylesheet.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.btnRemoveStylesheet.UseVisualStyleBackColor = true;
-            this.btnRemoveStylesheet.Click += new System.EventHandler(this.btnRemove_Click);
+            this.btnRemoveStylesheet.Click += new System.EventHandler(this.btnRemoveStylesheet_Click);
             // 
             // btnAddStylesheet
             // 
@@ -474,13 +474,13 @@ namespace HTML_Edit_Pro.html_forms
             this.btnAddStylesheet.Text = "Add";
             this.btnAddStylesheet.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.btnAddStylesheet.UseVisualStyleBackColor = true;
-            this.btnAddStylesheet.Click += new System.EventHandler(this.btnAdd_Click);
+            this.btnAddStylesheet.Click += new System.EventHandler(this.btnAddStylesheet_Click);
             // 
             // stylesheets
             // 
             this.stylesheets.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-            this.columnHeader1,
-            this.columnHeader2});
+            this.columnStylesheetId,
+            this.columnStylesheetFile});
             this.stylesheets.Dock = System.Windows.Forms.DockStyle.Left;
             this.stylesheets.FullRowSelect = true;
             this.stylesheets.Location = new System.Drawing.Point(0, 0);
@@ -489,17 +489,17 @@ namespace HTML_Edit_Pro.html_forms
             this.stylesheets.TabIndex = 0;
             this.stylesheets.UseCompatibleStateImageBehavior = false;
             this.stylesheets.View = System.Windows.Forms.View.Details;
-            this.stylesheets.SelectedIndexChanged += new System.EventHandler(this.aeroListView1_SelectedIndexChanged);
+            this.stylesheets.SelectedIndexChanged += new System.EventHandler(this.stylesheets_SelectedIndexChanged);
             // 
-            // columnHeader1
+            // columnStylesheetId
             // 
-            this.columnHeader1.Text = "ID";
-            this.columnHeader1.Width = 38;
+            this.columnStylesheetId.Text = "ID";
+            this.columnStylesheetId.Width = 38;
             // 
-            // columnHeader2
+            // columnStylesheetFile
             // 
-            this.columnHeader2.Text = "FileName";
-            this.columnHeader2.Width = 265;
+            this.columnStylesheetFile.Text = "FileName";
+            this.columnStylesheetFile.Width = 265;
             // 
             // btnRemoveScript
             // 
@@ -534,8 +534,8 @@ namespace HTML_Edit_Pro.html_forms
             // scripts
             // 
             this.scripts.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-            this.columnHeader3,
-            this.columnHeader4});
+            this.columnScriptId,
+            this.columnScriptFile});
             this.scripts.Dock = System.Windows.Forms.DockStyle.Left;
             this.scripts.FullRowSelect = true;
             this.scripts.Location = new System.Drawing.Point(0, 0);
@@ -545,15 +545,15 @@ namespace HTML_Edit_Pro.html_forms
             this.scripts.UseCompatibleStateImageBehavior = false;
             this.scripts.View = System.Windows.Forms.View.Details;
             // 
-            // columnHeader3
+            // columnScriptId
             // 
-            this.columnHeader3.Text = "ID";
-            this.columnHeader3.Width = 38;
+            this.columnScriptId.Text = "ID";
+            this.columnScriptId.Width = 38;
             // 
-            // columnHeader4
+            // columnScriptFile
             // 
-            this.columnHeader4.Text = "FileName";
-            this.columnHeader4.Width = 265;
+            this.columnScriptFile.Text = "FileName";
+            this.columnScriptFile.Width = 265;
             // 
             // wizardCodeGenerator
             // 
@@ -578,7 +578,7 @@ namespace HTML_Edit_Pro.html_forms
             // wizardPageHome
             // 
             this.wizardPageHome.Controls.Add(this.pictureCodeWizard);
-            this.wizardPageHome.Controls.Add(this.label2);
+            this.wizardPageHome.Controls.Add(this.lblWelcome);
             this.wizardPageHome.Name = "wizardPageHome";
             this.wizardPageHome.Size = new System.Drawing.Size(400, 258);
             this.wizardPageHome.TabIndex = 0;
@@ -662,7 +662,7 @@ namespace HTML_Edit_Pro.html_forms
 
         #endregion
 
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label lblWelcome;
         private System.Windows.Forms.PictureBox pictureCodeWizard;
         private System.Windows.Forms.GroupBox grTab;
         private System.Windows.Forms.Button btnSelectFile;
@@ -671,18 +671,18 @@ namespace HTML_Edit_Pro.html_forms
         private System.Windows.Forms.TextBox textTitle;
         private System.Windows.Forms.Label lblTitle;
         private System.Windows.Forms.GroupBox grMetaTags;
-        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label lblTag;
         private ComboMaster cbTag;
-        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label lblValue;
         private System.Windows.Forms.TextBox textValue;
         private System.Windows.Forms.Button btnRemoveStylesheet;
         private System.Windows.Forms.Button btnAddStylesheet;
         private AeroListView stylesheets;
-        private System.Windows.Forms.ColumnHeader columnHeader1;
-        private System.Windows.Forms.ColumnHeader columnHeader2;
+        private System.Windows.Forms.ColumnHeader columnStylesheetId;
+        private System.Windows.Forms.ColumnHeader columnStylesheetFile;
         private AeroListView scripts;
-        private System.Windows.Forms.ColumnHeader columnHeader3;
-        private System.Windows.Forms.ColumnHeader columnHeader4;
+        private System.Windows.Forms.ColumnHeader columnScriptId;
+        private System.Windows.Forms.ColumnHeader columnScriptFile;
         private System.Windows.Forms.Button btnAddScript;
         private System.Windows.Forms.Button btnRemoveScript;
         private FastColoredTextBox bodyCode;

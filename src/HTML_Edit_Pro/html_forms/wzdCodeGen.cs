@@ -80,12 +80,12 @@ namespace HTML_Edit_Pro.html_forms
             }
         }
 
-        private void aeroListView1_SelectedIndexChanged(object sender, EventArgs e)
+        private void stylesheets_SelectedIndexChanged(object sender, EventArgs e)
         {
 
         }
 
-        private void btnAdd_Click(object sender, EventArgs e)
+        private void btnAddStylesheet_Click(object sender, EventArgs e)
         {
 
             var path = FileSelector.OpenSelector("Cascading Style Sheet Document|*.css|All Files|*.*", "Select Stylesheet File");
@@ -95,7 +95,7 @@ namespace HTML_Edit_Pro.html_forms
             }
         }
 
-        private void btnRemove_Click(object sender, EventArgs e)
+        private void btnRemoveStylesheet_Click(object sender, EventArgs e)
         {
             var n = stylesheets.SelectedItems.Count;
             if (n > 0
@@ -251,9 +251,7 @@ namespace HTML_Edit_Pro.html_forms
 
                 // The head is written only if something was appended after the bare "<head>"
                 // prefix.
-                var length = "<head>".Length;
-
-                if (codeHead.Length > length)
+                if (codeHead.Length > "<head>".Length)
                 {
                     codeHead += "\n</head>";
                     code = codeHead;
