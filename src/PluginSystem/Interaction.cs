@@ -347,11 +347,8 @@ namespace PluginSystem
         /// <param name="plugin">the sender</param>
         public static void AddTabToExplorer(TabPage tab, IPlugin plugin)
         {
-            // Assigning to a local does not copy the page; the same TabPage instance is passed to
-            // the explorer.
-            System.Windows.Forms.TabPage p = tab;
             AddTabEventArgs args = new AddTabEventArgs();
-            args.page = p;
+            args.page = tab;
             AddExplorerTabEvent(plugin, args);
         }
 

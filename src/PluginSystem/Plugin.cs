@@ -190,13 +190,13 @@ namespace PluginSystem
             // is raised only for a plugin that is accepted.
             try
             {
-                IPlugin _Plugin = PlugInConnector.LoadPlugIn(plugin);
-                if (_Plugin != null)
+                IPlugin loaded = PlugInConnector.LoadPlugIn(plugin);
+                if (loaded != null)
                 {
-                    if (_Plugin.PluginInfo.IPluginVersion.Version == Version.Version)
+                    if (loaded.PluginInfo.IPluginVersion.Version == Version.Version)
                     {
-                        _Plugin.OnLoadPlugin(plugin, new LoadPluginEventArgs(DateTime.Now));
-                        return _Plugin;
+                        loaded.OnLoadPlugin(plugin, new LoadPluginEventArgs(DateTime.Now));
+                        return loaded;
                     }
                 }
                 return null;
@@ -214,21 +214,20 @@ namespace PluginSystem
         /// Returns the first type in the assembly that can be created and cast to IPlugin, in the
         /// order GetTypes lists them. Any further plugin classes in the same file are ignored.
         /// </summary>
-        public static IPlugin LoadPlugIn(string strFile)
+        public static IPlugin LoadPlugIn(string file)
         {
             // LoadFile needs an absolute path. An assembly once loaded stays in the process and
             // cannot be unloaded, so its file remains in use.
-            System.Reflection.Assembly assem = System.Reflection.Assembly.LoadFile(strFile);
-            System.Type[] tAssemTypes = assem.GetTypes();
+            System.Reflection.Assembly assembly = System.Reflection.Assembly.LoadFile(file);
 
-            foreach (Type t in tAssemTypes)
+            foreach (Type t in assembly.GetTypes())
             {
                 try
                 {
                     // CreateInstance returns null for a type it cannot find. A failed cast, an
                     // abstract type, an interface or a constructor with parameters throws instead,
                     // and the loop moves on to the next type.
-                    return (IPlugin)assem.CreateInstance(t.FullName);
+                    return (IPlugin)assembly.CreateInstance(t.FullName);
                 }
                 catch
                 {
