@@ -29,7 +29,7 @@ namespace InternPlugins
         /// The editor version this build reports. Any server version that differs from it, higher
         /// or lower, is treated as an update.
         /// </summary>
-        private Version v = new Version(2, 3, 0, 0);
+        private Version currentVersion = new Version(2, 3, 0, 0);
         private UpdateProvider provider;
 
         /// <summary>
@@ -55,7 +55,7 @@ namespace InternPlugins
                     Version NewVersion = provider.GetUpdateInformations();
                     // Uses inequality, not greater-than, so a server version lower than this build
                     // also triggers the prompt.
-                    if (v != NewVersion)
+                    if (currentVersion != NewVersion)
                     {
                         if (MessageBox.Show("New Update avaible. Do you want to download it?", "HTML Edit Pro", MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.Yes)
                         {
@@ -121,16 +121,16 @@ namespace InternPlugins
             if (NewVersion.Major == 0 || !provider.IsServerAvaible())
             {
                 Interaction.ModifyStatus("No connection avaible!", this);
-                DialogResult r = MessageBox.Show("No connection to our Updateservers avaible.", "HTML Edit Pro", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error);
+                DialogResult answer = MessageBox.Show("No connection to our Updateservers avaible.", "HTML Edit Pro", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error);
                 Interaction.ModifyStatus("Finish", this);
-                if (r == DialogResult.Retry)
+                if (answer == DialogResult.Retry)
                 {
                     // Retry calls this method again, once for each time the user chooses Retry.
                     OnPluginItemClick(sender, e);
                 }
                 return;
             }
-            if (NewVersion != v)
+            if (NewVersion != currentVersion)
             {
                 Interaction.ModifyStatus("New Update avaible.", this);
                 MessageBox.Show("A new Update is avaible. Version " + NewVersion.ToString(), "HTML Edit Pro 2.2.90.8 Update-Service Plugin", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -203,14 +203,10 @@ namespace InternPlugins
                 {
                     return new Version("0.0.0.1");
                 }
-                // This value is always replaced inside the using block below.
-                Version v = new Version();
-
                 using (WebClient wc = new WebClient())
                 {
-                    v = new Version(wc.DownloadString("https://dl.updates.example/htmleditpro/ver.inf"));
+                    return new Version(wc.DownloadString("https://dl.updates.example/htmleditpro/ver.inf"));
                 }
-                return v;
             }
 
             public bool IsServerAvaible()
@@ -220,9 +216,9 @@ namespace InternPlugins
                     // ICMP echo with a 1200 ms timeout. A network that blocks ping reports the
                     // server as unavailable even when the HTTPS download would work. Exceptions
                     // mean unavailable as well.
-                    using (Ping x = new Ping())
+                    using (Ping ping = new Ping())
                     {
-                        PingReply reply = x.Send("dl.updates.example", 1200);
+                        PingReply reply = ping.Send("dl.updates.example", 1200);
                         return reply.Status == IPStatus.Success;
                     }
                 }

@@ -16,25 +16,25 @@ namespace tagcreate {
 
             do {
                 Console.WriteLine("Enter Tag-Value (e.g. p or h) or \"exit\" to exit:");
-                string tv = Console.ReadLine();
+                string tagValue = Console.ReadLine();
                 // Typing "exit" in any casing, or the end of the input, ends the program at once
                 // with return, so a partly entered tag is never saved.
-                if (tv == null || tv.ToLower() == "exit") { exit = true; return; }
+                if (tagValue == null || tagValue.ToLower() == "exit") { exit = true; return; }
 
                 Console.WriteLine("Enter Tag-Displayname (e.g. Normal Text):");
-                string tn = Console.ReadLine();
-                if (tn == null || tn.ToLower() == "exit") { exit = true; return; }
+                string tagDisplayName = Console.ReadLine();
+                if (tagDisplayName == null || tagDisplayName.ToLower() == "exit") { exit = true; return; }
 
                 Console.WriteLine("Enter Path to Image (null for no image)");
-                string ipath = Console.ReadLine();
-                if (ipath == null || ipath.ToLower() == "exit") { exit = true; return; }
+                string imagePath = Console.ReadLine();
+                if (imagePath == null || imagePath.ToLower() == "exit") { exit = true; return; }
 
                 CustomTag tag = new CustomTag();
-                tag.TagDisplay = tn;
-                tag.TagName = tv;
+                tag.TagDisplay = tagDisplayName;
+                tag.TagName = tagValue;
                 // The word "null" in any casing stores an empty image path instead of the literal
                 // text.
-                tag.TagImageFile = ipath.ToLower() == "null" ? "" : ipath;
+                tag.TagImageFile = imagePath.ToLower() == "null" ? "" : imagePath;
 
                 string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData),
                                                                         "HTML Edit Pro", "CustomTags");
@@ -42,9 +42,9 @@ namespace tagcreate {
                     Directory.CreateDirectory(folder);
                 // A new GUID in each file name keeps a repeated tag value from overwriting an
                 // earlier file, e.g. "p_<guid>.htag".
-                folder = Path.Combine(folder, tv + "_" + Guid.NewGuid().ToString() + ".htag");
-                SaveAs(folder, tag);
-                Console.WriteLine("File saved to " + folder);
+                string file = Path.Combine(folder, tagValue + "_" + Guid.NewGuid().ToString() + ".htag");
+                SaveAs(file, tag);
+                Console.WriteLine("File saved to " + file);
                 Console.WriteLine();
             } while (!exit);
 

@@ -12,17 +12,17 @@ namespace HTML_Edit_Pro.core
                 string filter, 
                 string title)
     {
-      using (OpenFileDialog openFileDialog1 = new OpenFileDialog())
+      using (OpenFileDialog dialog = new OpenFileDialog())
       {
-        openFileDialog1.Title = title;
+        dialog.Title = title;
         // Cleared so the dialog opens with no preselected file name.
-        openFileDialog1.FileName = string.Empty;
+        dialog.FileName = string.Empty;
 
-        openFileDialog1.Filter = filter;
+        dialog.Filter = filter;
 
-        if (openFileDialog1.ShowDialog() == DialogResult.OK)
+        if (dialog.ShowDialog() == DialogResult.OK)
         {
-          return openFileDialog1.FileName;
+          return dialog.FileName;
         }
       }
 
