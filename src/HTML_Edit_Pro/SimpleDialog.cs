@@ -11,7 +11,8 @@ namespace HTML_Edit_Pro
     {
         protected readonly Button buttonOk = new Button { Name = "buttonOk", Text = "OK" };
         private readonly Button buttonCancel = new Button { Name = "buttonCancel", Text = "Cancel", DialogResult = DialogResult.Cancel };
-        private int rows = 12;
+        // Where the next row goes.
+        private int nextTop = 12;
 
         protected SimpleDialog(string title)
         {
@@ -31,19 +32,19 @@ namespace HTML_Edit_Pro
         protected T AddRow<T>(string label, T control, int width = 230) where T : Control
         {
             if (label != null)
-                Controls.Add(new Label { Text = label, Location = new Point(12, rows + 3), AutoSize = true });
-            control.Location = new Point(label != null ? 110 : 12, rows);
+                Controls.Add(new Label { Text = label, Location = new Point(12, nextTop + 3), AutoSize = true });
+            control.Location = new Point(label != null ? 110 : 12, nextTop);
             control.Width = width;
             Controls.Add(control);
-            rows += 30;
+            nextTop += 30;
             return control;
         }
 
         protected override void OnLoad(EventArgs e)
         {
-            buttonOk.Location = new Point(180, rows + 6);
-            buttonCancel.Location = new Point(265, rows + 6);
-            ClientSize = new Size(355, rows + 42);
+            buttonOk.Location = new Point(180, nextTop + 6);
+            buttonCancel.Location = new Point(265, nextTop + 6);
+            ClientSize = new Size(355, nextTop + 42);
             base.OnLoad(e);
         }
     }
