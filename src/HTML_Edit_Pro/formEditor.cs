@@ -437,9 +437,8 @@ namespace HTML_Edit_Pro
                 {
                     @as = true;
                 }
-                    if (@as)
-                        SaveFileAs("", GetFilter(editorTabStrip.SelectedItem.Title), editorTabStrip.SelectedItem.Title,
-                            (EditTab) editorTabStrip.SelectedItem);
+                if (@as)
+                    SaveFileAs("", GetFilter(tab.Title), tab.Title, tab);
             }
             catch
             {
